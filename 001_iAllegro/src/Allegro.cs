@@ -3,9 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AllFiltrHelp;
 using i_Allegro.pl.allegro.webapi;
-using i_Allegro.sys;
 
 #endregion
 

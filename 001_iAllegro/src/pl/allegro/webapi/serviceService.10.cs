@@ -6,10 +6,6 @@ namespace i_Allegro.pl.allegro.webapi {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OndoGetUserLoginOperationCompleted(object arg) {
@@ -534,6 +530,22 @@ namespace i_Allegro.pl.allegro.webapi {
         
         public void doQueryAllSysStatusAsync(int countryId, string webapiKey) {
             this.doQueryAllSysStatusAsync(countryId, webapiKey, null);
+        }
+        
+        public void doQueryAllSysStatusAsync(int countryId, string webapiKey, object userState) {
+            if ((this.doQueryAllSysStatusOperationCompleted == null)) {
+                this.doQueryAllSysStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OndoQueryAllSysStatusOperationCompleted);
+            }
+            this.InvokeAsync("doQueryAllSysStatus", new object[] {
+                        countryId,
+                        webapiKey}, this.doQueryAllSysStatusOperationCompleted, userState);
+        }
+        
+        private void OndoQueryAllSysStatusOperationCompleted(object arg) {
+            if ((this.doQueryAllSysStatusCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.doQueryAllSysStatusCompleted(this, new doQueryAllSysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

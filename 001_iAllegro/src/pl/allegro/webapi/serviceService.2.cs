@@ -6,6 +6,59 @@ namespace i_Allegro.pl.allegro.webapi {
     
     
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private doGetPostBuyFormsIdsCompletedEventHandler fm;
+        
+        private doGetPostBuyItemInfoCompletedEventHandler fn;
+        
+        private doGetRefundsDealsCompletedEventHandler fo;
+        
+        private doGetRefundsListCompletedEventHandler fp;
+        
+        private doGetRefundsReasonsCompletedEventHandler fq;
+        
+        private doGetRelatedItemsCompletedEventHandler fr;
+        
+        private doGetSellFormAttribsCompletedEventHandler fs;
+        
+        private doGetSellFormFieldsCompletedEventHandler ft;
+        
+        private doGetSellFormFieldsExtCompletedEventHandler fu;
+        
+        private doGetSellFormFieldsExtLimitCompletedEventHandler fv;
+        
+        private doGetSellFormFieldsForCategoryCompletedEventHandler fw;
+        
+        private doGetSellFormFieldsLimitCompletedEventHandler fx;
+        
+        private doGetSellRatingReasonsCompletedEventHandler fy;
+        
+        private doGetSessionHandleForWidgetCompletedEventHandler fz;
+        
+        private doGetShipmentDataCompletedEventHandler ga;
+        
+        private doGetShipmentDataForRelatedItemsCompletedEventHandler gb;
+        
+        private doGetShipmentPriceTypesCompletedEventHandler gc;
+        
+        private doGetShopsTagsCompletedEventHandler gd;
+        
+        private doGetSiteJournalCompletedEventHandler ge;
+        
+        private doGetSiteJournalDealsCompletedEventHandler gf;
+        
+        private doGetSiteJournalDealsInfoCompletedEventHandler gg;
+        
+        private doGetSiteJournalInfoCompletedEventHandler gh;
+        
+        private doGetStatesInfoCompletedEventHandler gi;
+        
+        private doGetSystemTimeCompletedEventHandler gj;
+        
+        private doGetTransactionsIDsCompletedEventHandler gk;
+        
+        private doGetUserIDCompletedEventHandler gl;
+
 
         /// <summary>
         /// Subscribing is lock-free. The handler list is rebuilt and published with a

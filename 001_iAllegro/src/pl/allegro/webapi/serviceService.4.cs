@@ -1,8 +1,4 @@
 namespace i_Allegro.pl.allegro.webapi {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void doChangePriceItemAsync(string sessionHandle, long itemId, float newStartingPrice, bool newStartingPriceSpecified, float newReservePrice, bool newReservePriceSpecified, float newBuyNowPrice, bool newBuyNowPriceSpecified) {
             this.doChangePriceItemAsync(sessionHandle, itemId, newStartingPrice, newStartingPriceSpecified, newReservePrice, newReservePriceSpecified, newBuyNowPrice, newBuyNowPriceSpecified, null);

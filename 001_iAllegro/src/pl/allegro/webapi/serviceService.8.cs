@@ -6,10 +6,6 @@ namespace i_Allegro.pl.allegro.webapi {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetPostBuyFormsDataForBuyers", RequestElementName="DoGetPostBuyFormsDataForBuyersRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -105,9 +101,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetPostBuyFormsIdsOperationCompleted(object arg) {
-            if ((this.doGetPostBuyFormsIdsCompleted != null)) {
+            if ((this.fm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetPostBuyFormsIdsCompleted(this, new doGetPostBuyFormsIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fm(this, new doGetPostBuyFormsIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -135,9 +131,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetPostBuyItemInfoOperationCompleted(object arg) {
-            if ((this.doGetPostBuyItemInfoCompleted != null)) {
+            if ((this.fn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetPostBuyItemInfoCompleted(this, new doGetPostBuyItemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fn(this, new doGetPostBuyItemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -176,9 +172,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsDealsOperationCompleted(object arg) {
-            if ((this.doGetRefundsDealsCompleted != null)) {
+            if ((this.fo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetRefundsDealsCompleted(this, new doGetRefundsDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fo(this, new doGetRefundsDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -215,9 +211,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsListOperationCompleted(object arg) {
-            if ((this.doGetRefundsListCompleted != null)) {
+            if ((this.fp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetRefundsListCompleted(this, new doGetRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fp(this, new doGetRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -245,9 +241,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsReasonsOperationCompleted(object arg) {
-            if ((this.doGetRefundsReasonsCompleted != null)) {
+            if ((this.fq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetRefundsReasonsCompleted(this, new doGetRefundsReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fq(this, new doGetRefundsReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -274,9 +270,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRelatedItemsOperationCompleted(object arg) {
-            if ((this.doGetRelatedItemsCompleted != null)) {
+            if ((this.fr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetRelatedItemsCompleted(this, new doGetRelatedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fr(this, new doGetRelatedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -312,9 +308,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormAttribsOperationCompleted(object arg) {
-            if ((this.doGetSellFormAttribsCompleted != null)) {
+            if ((this.fs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetSellFormAttribsCompleted(this, new doGetSellFormAttribsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fs(this, new doGetSellFormAttribsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,9 +342,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsOperationCompleted(object arg) {
-            if ((this.doGetSellFormFieldsCompleted != null)) {
+            if ((this.ft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetSellFormFieldsCompleted(this, new doGetSellFormFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ft(this, new doGetSellFormFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -382,9 +378,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsExtOperationCompleted(object arg) {
-            if ((this.doGetSellFormFieldsExtCompleted != null)) {
+            if ((this.fu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetSellFormFieldsExtCompleted(this, new doGetSellFormFieldsExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fu(this, new doGetSellFormFieldsExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -427,9 +423,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsExtLimitOperationCompleted(object arg) {
-            if ((this.doGetSellFormFieldsExtLimitCompleted != null)) {
+            if ((this.fv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetSellFormFieldsExtLimitCompleted(this, new doGetSellFormFieldsExtLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fv(this, new doGetSellFormFieldsExtLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -458,9 +454,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsForCategoryOperationCompleted(object arg) {
-            if ((this.doGetSellFormFieldsForCategoryCompleted != null)) {
+            if ((this.fw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetSellFormFieldsForCategoryCompleted(this, new doGetSellFormFieldsForCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fw(this, new doGetSellFormFieldsForCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
