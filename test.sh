@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono), builds everything and runs the tests under Mono in the pl-PL
+# Installs what is missing (Mono, Xvfb), builds everything and runs the tests under Mono in the pl-PL
 # culture. Ends with the line "N passed, N failed"; exits non-zero when a test fails.
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! dpkg -s mono-complete >/dev/null 2>&1; then
+if ! dpkg -s mono-complete xvfb >/dev/null 2>&1; then
     apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete
+    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb
 fi
 
 dotnet build i-MonitAllegroGT.slnx -c Release -nologo -v q -clp:NoSummary
@@ -15,7 +15,10 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 export LANG=pl_PL.UTF-8
 set +e
-mono "$runner" tests/bin/Release/net48/i-MonitAllegroGT.Tests.dll -noappdomain -parallel none | tee /tmp/i-MonitAllegroGT-tests.log
+# Tests that create controls need a display: Xvfb where none is set.
+x=""
+[ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
+$x mono "$runner" tests/bin/Release/net48/i-MonitAllegroGT.Tests.dll -noappdomain -parallel none | tee /tmp/i-MonitAllegroGT-tests.log
 code=${PIPESTATUS[0]}
 set -e
 summary=$(grep -Eo 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' /tmp/i-MonitAllegroGT-tests.log | tail -1)
