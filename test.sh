@@ -1,15 +1,10 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono, Xvfb), builds everything and runs the tests under Mono in the pl-PL
-# culture. Ends with the line "N passed, N failed"; exits non-zero when a test fails.
+# Installs what is missing (Mono, Xvfb), builds everything and runs the tests under Mono in the
+# pl-PL culture. Ends with the line "N passed, N failed"; exits non-zero when a test fails.
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! dpkg -s mono-complete xvfb >/dev/null 2>&1; then
-    apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb
-fi
-
-dotnet build i-MonitAllegroGT.slnx -c Release -nologo -v q -clp:NoSummary
+bash build.sh
 
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"

@@ -285,7 +285,7 @@ namespace i_MonitAllegroGT
                                     {
                                         // Dodatki is needed only for Szyfruj, so it is released
                                         // whatever the launch outcome.
-                                        if (_dodatki != null)
+                                        if (_dodatki != null && System.Runtime.InteropServices.Marshal.IsComObject(_dodatki))
                                         {
                                             System.Runtime.InteropServices.Marshal.ReleaseComObject(_dodatki);
                                             _dodatki = null;
@@ -521,12 +521,12 @@ namespace i_MonitAllegroGT
             finally
             {
                 // The sphere object is released before the GT object that launched it.
-                if (_sgt != null)
+                if (_sgt != null && System.Runtime.InteropServices.Marshal.IsComObject(_sgt))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(_sgt);
                     _sgt = null;
                 }
-                if (_gt != null)
+                if (_gt != null && System.Runtime.InteropServices.Marshal.IsComObject(_gt))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(_gt);
                     _gt = null;

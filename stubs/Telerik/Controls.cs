@@ -52,6 +52,20 @@ namespace Telerik.WinControls.UI
             {
                 themeName = value;
                 BackColor = ThemeResolutionService.BackColor(value);
+                ApplyTheme(this);
+            }
+        }
+
+        /// <summary>The theme's colour for the form's panels, bars, pages, labels, buttons and grid backgrounds; inputs keep theirs.</summary>
+        private void ApplyTheme(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is DataGridView)
+                    ((DataGridView)child).BackgroundColor = BackColor;
+                else if (!(child is TextBoxBase || child is ListControl || child is TreeView || child is WebBrowserBase))
+                    child.BackColor = BackColor;
+                ApplyTheme(child);
             }
         }
 
@@ -280,7 +294,7 @@ namespace Telerik.WinControls.UI
     /// <summary>A drop-down list inside a menu.</summary>
     public class RadMenuComboItem : RadItem
     {
-        private readonly ToolStripComboBox item = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ToolStripComboBox item = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160 };
 
         public RadMenuComboItem()
         {

@@ -333,17 +333,17 @@ namespace Telerik.WinControls.Themes
 
     public class AquaTheme : RadThemeComponentBase
     {
-        public AquaTheme() : base("Aqua", Color.FromArgb(212, 228, 246)) { }
+        public AquaTheme() : base("Aqua", Color.FromArgb(190, 215, 240)) { }
     }
 
     public class BreezeTheme : RadThemeComponentBase
     {
-        public BreezeTheme() : base("Breeze", Color.FromArgb(235, 240, 245)) { }
+        public BreezeTheme() : base("Breeze", Color.FromArgb(220, 232, 245)) { }
     }
 
     public class DesertTheme : RadThemeComponentBase
     {
-        public DesertTheme() : base("Desert", Color.FromArgb(238, 228, 205)) { }
+        public DesertTheme() : base("Desert", Color.FromArgb(222, 206, 170)) { }
     }
 
     public class TelerikMetroTheme : RadThemeComponentBase
@@ -353,7 +353,7 @@ namespace Telerik.WinControls.Themes
 
     public class TelerikMetroBlueTheme : RadThemeComponentBase
     {
-        public TelerikMetroBlueTheme() : base("TelerikMetroBlue", Color.FromArgb(225, 236, 250)) { }
+        public TelerikMetroBlueTheme() : base("TelerikMetroBlue", Color.FromArgb(200, 220, 245)) { }
     }
 
     public class TelerikMetroTouchTheme : RadThemeComponentBase
@@ -363,7 +363,7 @@ namespace Telerik.WinControls.Themes
 
     public class Windows7Theme : RadThemeComponentBase
     {
-        public Windows7Theme() : base("Windows7", Color.FromArgb(220, 231, 245)) { }
+        public Windows7Theme() : base("Windows7", Color.FromArgb(214, 226, 240)) { }
     }
 
     public class Windows8Theme : RadThemeComponentBase

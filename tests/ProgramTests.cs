@@ -1,0 +1,95 @@
+using DlaInsERT;
+using i_Allegro;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace i_MonitAllegroGT.Tests
+{
+    public class ProgramTests
+    {
+        [Fact]
+        public void UstawieniaSzyfrowaneWracajaPoOdszyfrowaniu()
+        {
+            const string polaczenie = "Data Source=127.0.0.1,14330;Initial Catalog=Firma;User ID=sa;Password=Zażółć";
+            Assert.NotEqual(polaczenie, DlaInsERT.Pomocne.Szyfruj(polaczenie));
+            Assert.Equal(polaczenie, DlaInsERT.Pomocne.Deszyfruj(DlaInsERT.Pomocne.Szyfruj(polaczenie)));
+            Assert.Equal("", DlaInsERT.Pomocne.Szyfruj(""));
+            Assert.Equal("", DlaInsERT.Pomocne.Deszyfruj(""));
+            Assert.Equal("", DlaInsERT.Pomocne.Deszyfruj("to nie jest szyfr"));
+            Assert.Equal("", DlaInsERT.Pomocne.Deszyfruj("QUJDREVGR0g="));
+        }
+
+        [Fact]
+        public void LicencjaOdrzucaKluczInnegoPodmiotuProgramuLubWersjiIPusty()
+        {
+            var licencja = new Licencja("1234567890", "i-MonitAllegroGT", "1.0");
+            Assert.False(licencja.SprawdzLicencje(DlaInsERT.Pomocne.Szyfruj("nie-NIP|1|Firma|i-MonitAllegroGT|1.0")));
+            Assert.False(licencja.SprawdzLicencje(DlaInsERT.Pomocne.Szyfruj("1234567890|1|Firma|Inny program|1.0")));
+            Assert.False(licencja.SprawdzLicencje(DlaInsERT.Pomocne.Szyfruj("1234567890|1|Firma|i-MonitAllegroGT|0.0-inna")));
+            Assert.False(licencja.SprawdzLicencje(DlaInsERT.Pomocne.Szyfruj("1234567890|1|Firma")));
+            Assert.False(licencja.SprawdzLicencje(""));
+            Assert.Equal("", licencja.DajTypLicencji);
+        }
+
+        [Fact]
+        public void IdentyfikacjaWracaZXmlAPustaDajePusta()
+        {
+            var i = Identyfikacja.FromXML(new Identyfikacja { Login = "sprzedawca", Haslo = "hasło<&>", Klucz = "klucz" }.ToXML());
+            Assert.Equal(new[] { "sprzedawca", "hasło<&>", "klucz" }, new[] { i.Login, i.Haslo, i.Klucz });
+
+            var pusta = Identyfikacja.FromXML("");
+            Assert.Equal(new[] { "", "", "" }, new[] { pusta.Login, pusta.Haslo, pusta.Klucz });
+        }
+
+        [Fact]
+        public void ZapiszParametrowZapamietujeIdentyfikacjeAkcjeIAutoStart()
+        {
+            var ustawienia = i_Allegro.Properties.Settings.Default;
+            try
+            {
+                using (var parametry = new Parametry(true))
+                {
+                    parametry.Show();
+                    Pomoc.Pole<ctrUserAllegro>(parametry, "ctrUserAllegro1").UstawIdentyfikacje(new Identyfikacja { Login = "sprzedawca", Haslo = "tajne", Klucz = "k1" });
+                    Pomoc.Pole<RadRadioButton>(parametry, "radRBParametryMonitorowania").IsChecked = true;
+                    Pomoc.Pole<RadCheckBox>(parametry, "radCBAutoStart").Checked = true;
+
+                    Pomoc.Pole<RadButton>(parametry, "radZapisz").PerformClick();
+                }
+
+                var zapisana = Identyfikacja.FromXML(ustawienia.Identyfikacja);
+                Assert.Equal(new[] { "sprzedawca", "tajne", "k1" }, new[] { zapisana.Login, zapisana.Haslo, zapisana.Klucz });
+                Assert.Equal("ParametryMonitorowania", ustawienia.Akcja);
+                Assert.Equal(true, Pomoc.UstawieniaProgramu["AutoStart"]);
+            }
+            finally
+            {
+                ustawienia.Identyfikacja = "";
+                ustawienia.Akcja = "WynikiMonitorowania";
+                ustawienia.Save();
+                Pomoc.UstawieniaProgramu["AutoStart"] = false;
+                Pomoc.UstawieniaProgramu.Save();
+            }
+        }
+
+        [Fact]
+        public void OknoGlowneOdtwarzaIPrzyZamknieciuZapisujeRozmiarIPolozenie()
+        {
+            var ustawienia = Pomoc.UstawieniaProgramu;
+            ustawienia["Size"] = new System.Drawing.Size(700, 500);
+            ustawienia["Location"] = new System.Drawing.Point(30, 40);
+            using (var glowny = new Glowny())
+            {
+                glowny.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(new System.Drawing.Size(700, 500), glowny.Size);
+
+                glowny.Size = new System.Drawing.Size(640, 480);
+                glowny.Location = new System.Drawing.Point(50, 60);
+                glowny.Close();
+            }
+            Assert.Equal(new System.Drawing.Size(640, 480), ustawienia["Size"]);
+            Assert.Equal(new System.Drawing.Point(50, 60), ustawienia["Location"]);
+        }
+    }
+}
