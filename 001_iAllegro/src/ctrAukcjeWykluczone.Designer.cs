@@ -33,11 +33,33 @@ namespace i_Allegro
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.gvAukcje = new Telerik.WinControls.UI.RadGridView();
+            this.pPolecenia = new System.Windows.Forms.FlowLayoutPanel();
+            this.radBUsun = new Telerik.WinControls.UI.RadButton();
             this.isysAllegroTransakcjeWykluczoneBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gvAukcje)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAukcje.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.isysAllegroTransakcjeWykluczoneBindingSource)).BeginInit();
+            this.pPolecenia.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radBUsun)).BeginInit();
             this.SuspendLayout();
+            // 
+            // pPolecenia
+            // 
+            this.pPolecenia.AutoSize = true;
+            this.pPolecenia.Controls.Add(this.radBUsun);
+            this.pPolecenia.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pPolecenia.Location = new System.Drawing.Point(0, 0);
+            this.pPolecenia.Name = "pPolecenia";
+            this.pPolecenia.Size = new System.Drawing.Size(400, 30);
+            this.pPolecenia.TabIndex = 0;
+            // 
+            // radBUsun
+            // 
+            this.radBUsun.Name = "radBUsun";
+            this.radBUsun.Size = new System.Drawing.Size(120, 24);
+            this.radBUsun.TabIndex = 0;
+            this.radBUsun.Text = "Usuń zaznaczone";
+            this.radBUsun.Click += new System.EventHandler(this.radBUsun_Click);
             // 
             // gvAukcje
             // 
@@ -92,18 +114,25 @@ namespace i_Allegro
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gvAukcje);
+            this.Controls.Add(this.pPolecenia);
             this.Name = "ctrAukcjeWykluczone";
             this.Size = new System.Drawing.Size(400, 300);
             ((System.ComponentModel.ISupportInitialize)(this.gvAukcje.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAukcje)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.isysAllegroTransakcjeWykluczoneBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBUsun)).EndInit();
+            this.pPolecenia.ResumeLayout(false);
+            this.pPolecenia.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
         private Telerik.WinControls.UI.RadGridView gvAukcje;
+        private System.Windows.Forms.FlowLayoutPanel pPolecenia;
+        private Telerik.WinControls.UI.RadButton radBUsun;
         private System.Windows.Forms.BindingSource isysAllegroTransakcjeWykluczoneBindingSource;
     }
 }

@@ -33,11 +33,53 @@ namespace i_Allegro
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.gvUzytkownicy = new Telerik.WinControls.UI.RadGridView();
+            this.pPolecenia = new System.Windows.Forms.FlowLayoutPanel();
+            this.radTBNick = new Telerik.WinControls.UI.RadTextBox();
+            this.radBDodaj = new Telerik.WinControls.UI.RadButton();
+            this.radBUsun = new Telerik.WinControls.UI.RadButton();
             this.isysAllegroUzytkownicyWykluczeniBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gvUzytkownicy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvUzytkownicy.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.isysAllegroUzytkownicyWykluczeniBindingSource)).BeginInit();
+            this.pPolecenia.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radTBNick)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBDodaj)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBUsun)).BeginInit();
             this.SuspendLayout();
+            // 
+            // pPolecenia
+            // 
+            this.pPolecenia.AutoSize = true;
+            this.pPolecenia.Controls.Add(this.radTBNick);
+            this.pPolecenia.Controls.Add(this.radBDodaj);
+            this.pPolecenia.Controls.Add(this.radBUsun);
+            this.pPolecenia.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pPolecenia.Location = new System.Drawing.Point(0, 0);
+            this.pPolecenia.Name = "pPolecenia";
+            this.pPolecenia.Size = new System.Drawing.Size(400, 30);
+            this.pPolecenia.TabIndex = 0;
+            // 
+            // radTBNick
+            // 
+            this.radTBNick.Name = "radTBNick";
+            this.radTBNick.Size = new System.Drawing.Size(160, 20);
+            this.radTBNick.TabIndex = 0;
+            // 
+            // radBDodaj
+            // 
+            this.radBDodaj.Name = "radBDodaj";
+            this.radBDodaj.Size = new System.Drawing.Size(120, 24);
+            this.radBDodaj.TabIndex = 1;
+            this.radBDodaj.Text = "Dodaj sprzedawcę";
+            this.radBDodaj.Click += new System.EventHandler(this.radBDodaj_Click);
+            // 
+            // radBUsun
+            // 
+            this.radBUsun.Name = "radBUsun";
+            this.radBUsun.Size = new System.Drawing.Size(120, 24);
+            this.radBUsun.TabIndex = 2;
+            this.radBUsun.Text = "Usuń zaznaczonych";
+            this.radBUsun.Click += new System.EventHandler(this.radBUsun_Click);
             // 
             // gvUzytkownicy
             // 
@@ -92,18 +134,29 @@ namespace i_Allegro
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gvUzytkownicy);
+            this.Controls.Add(this.pPolecenia);
             this.Name = "ctrUzytkownicyWykluczeni";
             this.Size = new System.Drawing.Size(400, 300);
             ((System.ComponentModel.ISupportInitialize)(this.gvUzytkownicy.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvUzytkownicy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.isysAllegroUzytkownicyWykluczeniBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTBNick)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBDodaj)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBUsun)).EndInit();
+            this.pPolecenia.ResumeLayout(false);
+            this.pPolecenia.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
         private Telerik.WinControls.UI.RadGridView gvUzytkownicy;
+        private System.Windows.Forms.FlowLayoutPanel pPolecenia;
+        private Telerik.WinControls.UI.RadTextBox radTBNick;
+        private Telerik.WinControls.UI.RadButton radBDodaj;
+        private Telerik.WinControls.UI.RadButton radBUsun;
         private System.Windows.Forms.BindingSource isysAllegroUzytkownicyWykluczeniBindingSource;
     }
 }

@@ -45,11 +45,55 @@ namespace i_Allegro
             Telerik.WinControls.UI.ExpressionFormattingObject expressionFormattingObject1 = new Telerik.WinControls.UI.ExpressionFormattingObject();
             Telerik.WinControls.UI.ExpressionFormattingObject expressionFormattingObject2 = new Telerik.WinControls.UI.ExpressionFormattingObject();
             this.gvProdukty = new Telerik.WinControls.UI.RadGridView();
+            this.pPolecenia = new System.Windows.Forms.FlowLayoutPanel();
+            this.radBDodaj = new Telerik.WinControls.UI.RadButton();
+            this.radBEdytuj = new Telerik.WinControls.UI.RadButton();
+            this.radBMonitoruj = new Telerik.WinControls.UI.RadButton();
             this.vTowaryMonitorowaneBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gvProdukty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvProdukty.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.vTowaryMonitorowaneBindingSource)).BeginInit();
+            this.pPolecenia.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radBDodaj)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBEdytuj)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBMonitoruj)).BeginInit();
             this.SuspendLayout();
+            // 
+            // pPolecenia
+            // 
+            this.pPolecenia.AutoSize = true;
+            this.pPolecenia.Controls.Add(this.radBDodaj);
+            this.pPolecenia.Controls.Add(this.radBEdytuj);
+            this.pPolecenia.Controls.Add(this.radBMonitoruj);
+            this.pPolecenia.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pPolecenia.Location = new System.Drawing.Point(0, 0);
+            this.pPolecenia.Name = "pPolecenia";
+            this.pPolecenia.Size = new System.Drawing.Size(400, 30);
+            this.pPolecenia.TabIndex = 0;
+            // 
+            // radBDodaj
+            // 
+            this.radBDodaj.Name = "radBDodaj";
+            this.radBDodaj.Size = new System.Drawing.Size(110, 24);
+            this.radBDodaj.TabIndex = 0;
+            this.radBDodaj.Text = "Dodaj produkt";
+            this.radBDodaj.Click += new System.EventHandler(this.radBDodaj_Click);
+            // 
+            // radBEdytuj
+            // 
+            this.radBEdytuj.Name = "radBEdytuj";
+            this.radBEdytuj.Size = new System.Drawing.Size(110, 24);
+            this.radBEdytuj.TabIndex = 1;
+            this.radBEdytuj.Text = "Edytuj parametry";
+            this.radBEdytuj.Click += new System.EventHandler(this.radBEdytuj_Click);
+            // 
+            // radBMonitoruj
+            // 
+            this.radBMonitoruj.Name = "radBMonitoruj";
+            this.radBMonitoruj.Size = new System.Drawing.Size(140, 24);
+            this.radBMonitoruj.TabIndex = 2;
+            this.radBMonitoruj.Text = "Monitoruj zaznaczone";
+            this.radBMonitoruj.Click += new System.EventHandler(this.radBMonitoruj_Click);
             // 
             // gvProdukty
             // 
@@ -185,6 +229,7 @@ namespace i_Allegro
             this.gvProdukty.Size = new System.Drawing.Size(800, 450);
             this.gvProdukty.TabIndex = 1;
             this.gvProdukty.Text = "radGridView2";
+            this.gvProdukty.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.gvProdukty_CellDoubleClick);
             // 
             // vTowaryMonitorowaneBindingSource
             // 
@@ -195,18 +240,29 @@ namespace i_Allegro
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gvProdukty);
+            this.Controls.Add(this.pPolecenia);
             this.Name = "ctrlProduktyDoMonitorowania";
             this.Size = new System.Drawing.Size(800, 450);
             ((System.ComponentModel.ISupportInitialize)(this.gvProdukty.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvProdukty)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vTowaryMonitorowaneBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBDodaj)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBEdytuj)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radBMonitoruj)).EndInit();
+            this.pPolecenia.ResumeLayout(false);
+            this.pPolecenia.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
         private Telerik.WinControls.UI.RadGridView gvProdukty;
+        private System.Windows.Forms.FlowLayoutPanel pPolecenia;
+        private Telerik.WinControls.UI.RadButton radBDodaj;
+        private Telerik.WinControls.UI.RadButton radBEdytuj;
+        private Telerik.WinControls.UI.RadButton radBMonitoruj;
         private System.Windows.Forms.BindingSource vTowaryMonitorowaneBindingSource;
     }
 }

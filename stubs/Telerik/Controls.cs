@@ -167,12 +167,30 @@ namespace Telerik.WinControls.UI
             set { Checked = value; }
         }
 
+        private ToggleState raisedState;
+
         /// <summary>Raised on every change of the state, by the user or by the code.</summary>
         public event StateChangedEventHandler ToggleStateChanged;
+
+        // Mono's CheckBox reports a change made through Checked only as CheckedChanged, and one
+        // made through CheckState as both: the state is raised once, when it differs.
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            RaiseToggleStateChanged();
+        }
 
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
+            RaiseToggleStateChanged();
+        }
+
+        private void RaiseToggleStateChanged()
+        {
+            if (ToggleState == raisedState)
+                return;
+            raisedState = ToggleState;
             if (ToggleStateChanged != null)
                 ToggleStateChanged(this, new StateChangedEventArgs(ToggleState));
         }
