@@ -73,23 +73,62 @@ namespace i_MonitAllegroGT.Tests
         }
 
         [Fact]
-        public void OknoGlowneOdtwarzaIPrzyZamknieciuZapisujeRozmiarIPolozenie()
+        public void OknoGlowneOdtwarzaRozmiarIPolozenieLaczySamoIPrzyZamknieciuJeZapisuje()
         {
             var ustawienia = Pomoc.UstawieniaProgramu;
-            ustawienia["Size"] = new System.Drawing.Size(700, 500);
-            ustawienia["Location"] = new System.Drawing.Point(30, 40);
-            using (var glowny = new Glowny())
+            var komunikaty = Pomoc.Komunikaty();
+            try
             {
-                glowny.Show();
-                System.Windows.Forms.Application.DoEvents();
-                Assert.Equal(new System.Drawing.Size(700, 500), glowny.Size);
+                ustawienia["Size"] = new System.Drawing.Size(700, 500);
+                ustawienia["Location"] = new System.Drawing.Point(30, 40);
+                ustawienia["AutoStart"] = true;
+                ustawienia["StringPolaczenia"] = DlaInsERT.Pomocne.Szyfruj(Baza.NowaFirma());
+                ustawienia["LogonUser"] = DlaInsERT.Pomocne.Szyfruj("Firma|Szef|szef");
+                using (var glowny = new Glowny())
+                {
+                    glowny.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(new System.Drawing.Size(700, 500), glowny.Size);
+                    // AutoStart connected: the licence check ran (and refused the sample company).
+                    Assert.Equal(new[] { "Licencja nie jest poprawna dla tego podmiotu.\nZgłoś się do swojego dystrybutora.\n" }, komunikaty);
 
-                glowny.Size = new System.Drawing.Size(640, 480);
-                glowny.Location = new System.Drawing.Point(50, 60);
-                glowny.Close();
+                    glowny.Size = new System.Drawing.Size(640, 480);
+                    glowny.Location = new System.Drawing.Point(50, 60);
+                    glowny.Close();
+                }
+                Assert.Equal(new System.Drawing.Size(640, 480), ustawienia["Size"]);
+                Assert.Equal(new System.Drawing.Point(50, 60), ustawienia["Location"]);
             }
-            Assert.Equal(new System.Drawing.Size(640, 480), ustawienia["Size"]);
-            Assert.Equal(new System.Drawing.Point(50, 60), ustawienia["Location"]);
+            finally
+            {
+                ustawienia["AutoStart"] = false;
+                Pomoc.PrzywrocUstawienia();
+            }
+        }
+
+        [Fact]
+        public void AktualizacjaSlownikowZParametrowWypelniaSlowniki()
+        {
+            string cs = Baza.NowaFirmaZeSchematem();
+            var komunikaty = Pomoc.Komunikaty(System.Windows.Forms.DialogResult.Yes);
+            try
+            {
+                Pomoc.UstawieniaProgramu["StringPolaczenia"] = DlaInsERT.Pomocne.Szyfruj(cs);
+                i_Allegro.Properties.Settings.Default.Identyfikacja = new Identyfikacja { Login = "sprzedawca_testowy", Haslo = "Haslo.123", Klucz = "klucz-testowy-0001" }.ToXML();
+                using (var parametry = new Parametry(true))
+                {
+                    parametry.Show();
+                    Pomoc.Pole<RadButton>(parametry, "radButton1").PerformClick();
+                }
+                Assert.Equal(new[] { "Aktualizacja słowników może zająć Ponad minutę.\nCzy chcesz kontynuować?", "Aktualizacja słowników zakończona" }, komunikaty);
+                Assert.Equal(6, Baza.Wartosc(cs, "SELECT COUNT(DISTINCT filtr_type) FROM [__i-sys_Allegro_Slowniki]"));
+                Assert.NotEqual(0, Baza.Wartosc(cs, "SELECT COUNT(*) FROM [__i-sys_Allegro_Slownik_Kategorii]"));
+            }
+            finally
+            {
+                i_Allegro.Properties.Settings.Default.Identyfikacja = "";
+                Pomoc.PrzywrocUstawienia();
+            }
         }
     }
 }
