@@ -22,7 +22,6 @@ namespace SqlServerStandIn.Sql
     {
         public string Name;
         public SqlType Type;
-        public bool Nullable = true;
         public bool Identity;
     }
 
@@ -67,7 +66,6 @@ namespace SqlServerStandIn.Sql
         public string Name;   // lower case, with '@'
         public SqlType Type;
         public object Value;  // CLR value or null
-        public bool Output;
     }
 
     // ---------------------------------------------------------------------------------------------
@@ -116,74 +114,37 @@ namespace SqlServerStandIn.Sql
                 return f;
             }
         }
-
-        public static bool IsSystemDatabase(string name) =>
-            new[] { "master", "tempdb", "model", "msdb" }.Contains(name.ToLowerInvariant());
     }
 
     // ---------------------------------------------------------------------------------------------
     // Session: one client connection
     // ---------------------------------------------------------------------------------------------
 
-    public sealed class Session : IRewriteContext, IDisposable
+    public sealed class Session : IDisposable
     {
-        public string LoginName { get; }
-        public string ServerName { get; }
-        public int Spid { get; }
         public string DatabaseName { get; private set; }
-        public string LoginDatabase { get; private set; }
-        public long LastRowCount { get; private set; }
-        public int TranCount { get; private set; }
-        public bool NoCount { get; private set; }
 
         private SqliteConnection conn;
         private DatabaseFile file;
         private Catalog catalog;
         private int catalogVersion = -1;
+        private bool inTransaction;
         private long txDescriptor;
-        private readonly Translator tr;
         private List<Event> ev;
         private Dictionary<string, ParamValue> pars;
         private static long txCounter = 0x0000000100000000L;
 
-        public Session(string login, string serverName, int spid)
-        {
-            LoginName = login;
-            ServerName = serverName;
-            Spid = spid;
-            tr = new Translator(this);
-        }
-
         private sqlite3 Db => conn.Handle;
-
-        public SqlType ParamType(string name) => pars != null && pars.TryGetValue(name, out var p) ? p.Type : null;
-
-        public bool? ColumnIsText(string name)
-        {
-            bool any = false, text = true;
-            foreach (var o in Cat.Objects.Values)
-            {
-                var c = o.Find(name);
-                if (c?.Type == null) continue;
-                any = true;
-                text &= c.Type.IsCharacter;
-            }
-            return any ? text : (bool?)null;
-        }
 
         // ------------------------------------------------------------------
         // Databases
         // ------------------------------------------------------------------
 
         /// <summary>Opens (creating and seeding on first use) the named catalog.</summary>
-        public void Open(string database, List<Event> events, bool login)
+        public void Open(string database, List<Event> events)
         {
             if (string.IsNullOrWhiteSpace(database)) database = "master";
-            if (TranCount > 0) throw new TSqlException(40000, "USE is not allowed inside a transaction in this SQL Server stand-in.");
             var f = DatabaseFile.Get(database);
-            var old = DatabaseName;
-            conn?.Dispose();
-            conn = null;
             lock (f)
             {
                 Directory.CreateDirectory(DatabaseFile.DataDir);
@@ -200,7 +161,7 @@ namespace SqlServerStandIn.Sql
                     try
                     {
                         CreateMetaTable();
-                        if (!DatabaseFile.IsSystemDatabase(database) && DatabaseFile.SeedScript != null && File.Exists(DatabaseFile.SeedScript))
+                        if (DatabaseFile.SeedScript != null && File.Exists(DatabaseFile.SeedScript))
                             RunScript(File.ReadAllText(DatabaseFile.SeedScript));
                     }
                     finally
@@ -216,12 +177,8 @@ namespace SqlServerStandIn.Sql
                 else conn = Connect(f.Path);
                 CreateMetaTable();
             }
-            if (login) LoginDatabase = DatabaseName;
-            if (events != null)
-            {
-                events.Add(new EnvChangeEvent { Type = EnvChangeEvent.Database, NewText = DatabaseName, OldText = old ?? "master" });
-                events.Add(new InfoEvent { Number = 5701, State = 2, Message = "Changed database context to '" + DatabaseName + "'." });
-            }
+            events.Add(new EnvChangeEvent { Type = EnvChangeEvent.Database, NewText = DatabaseName, OldText = "master" });
+            events.Add(new InfoEvent { Number = 5701, State = 2, Message = "Changed database context to '" + DatabaseName + "'." });
         }
 
         private SqliteConnection Connect(string path)
@@ -232,7 +189,7 @@ namespace SqlServerStandIn.Sql
             // "text" in double quotes is a name, never a string, as in T-SQL with QUOTED_IDENTIFIER ON.
             try { raw.sqlite3_db_config(c.Handle, 1013 /* SQLITE_DBCONFIG_DQS_DML */, 0, out int _); } catch { }
             try { raw.sqlite3_db_config(c.Handle, 1014 /* SQLITE_DBCONFIG_DQS_DDL */, 0, out int _); } catch { }
-            Functions.Register(c, () => ServerName);
+            Functions.Register(c);
             return c;
         }
 
@@ -261,18 +218,14 @@ namespace SqlServerStandIn.Sql
             flush();
         }
 
-        public void Reset(List<Event> events, bool keepTransaction)
+        /// <summary>Reset of a pooled connection: its transaction ends.</summary>
+        public void Reset()
         {
-            ev = events;
-            if (!keepTransaction && TranCount > 0)
+            if (inTransaction)
             {
                 try { Run("ROLLBACK"); } catch { }
-                TranCount = 0;
+                inTransaction = false;
             }
-            NoCount = false;
-            LastRowCount = 0;
-            if (LoginDatabase != null && !string.Equals(DatabaseName, LoginDatabase, StringComparison.OrdinalIgnoreCase) && TranCount == 0)
-                Open(LoginDatabase, null, false);
         }
 
         public void Dispose()
@@ -304,28 +257,27 @@ namespace SqlServerStandIn.Sql
         {
             var c = new Catalog();
             var objs = Query("SELECT name, type FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite!_%' ESCAPE '!' AND name <> 'tds_standin_columns'");
-            var stored = Query("SELECT obj, col, ord, type, not_null, ident FROM tds_standin_columns ORDER BY obj, ord");
+            var stored = Query("SELECT obj, col, ord, type, ident FROM tds_standin_columns ORDER BY obj, ord");
             foreach (var o in objs)
             {
                 var info = new ObjInfo { Name = (string)o[0], IsView = (string)o[1] == "view" };
                 List<object[]> pragma;
-                try { pragma = Query("SELECT name, type, \"notnull\", pk FROM pragma_table_info(" + Translator.QuoteString(info.Name) + ")"); }
+                try { pragma = Query("SELECT name, type, pk FROM pragma_table_info(" + Translator.QuoteString(info.Name) + ")"); }
                 catch (TSqlException)
                 {
                     // A view over an object that was dropped (to be created again) cannot be described
                     // now; the stored column list stands in.
                     pragma = stored.Where(x => ((string)x[0]).Equals(info.Name, StringComparison.OrdinalIgnoreCase))
-                                   .Select(x => new object[] { x[1], x[3], 0L, 0L }).ToList();
+                                   .Select(x => new object[] { x[1], x[3], 0L }).ToList();
                 }
                 foreach (var col in pragma)
                 {
                     string decl = col[1] as string ?? "";
-                    var def = new ColumnDef { Name = (string)col[0], NotNull = (long)col[2] != 0 };
-                    if (decl.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && (long)col[3] == 1 && !info.IsView)
+                    var def = new ColumnDef { Name = (string)col[0] };
+                    if (decl.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && (long)col[2] == 1 && !info.IsView)
                     {
                         def.Type = new SqlType(TKind.Int);
                         def.Identity = true;
-                        def.NotNull = true;
                     }
                     else def.Type = SafeParse(decl);
                     info.Columns.Add(def);
@@ -339,11 +291,7 @@ namespace SqlServerStandIn.Sql
                 if (def == null) continue;
                 var ty = SafeParse(s[3] as string);
                 if (ty != null) def.Type = ty;
-                if (!info.IsView)
-                {
-                    def.NotNull = (long)s[4] != 0;
-                    def.Identity = (long)s[5] != 0;
-                }
+                if (!info.IsView) def.Identity = (long)s[4] != 0;
             }
             return c;
         }
@@ -370,8 +318,6 @@ namespace SqlServerStandIn.Sql
         // Batches
         // ------------------------------------------------------------------
 
-        private sealed class ReturnSignal : Exception { }
-
         /// <summary>Runs a T-SQL batch; parameters (by lower-case name with '@') come from sp_executesql.</summary>
         public List<Event> ExecuteBatch(string sql, Dictionary<string, ParamValue> parameters)
         {
@@ -383,7 +329,6 @@ namespace SqlServerStandIn.Sql
                 foreach (var s in Parser.ParseBatch(toks))
                     Exec(s);
             }
-            catch (ReturnSignal) { }
             catch (TSqlException e)
             {
                 ev.Add(new ErrorEvent { Number = e.Number, Class = e.Class, State = e.State, Message = e.Message });
@@ -400,9 +345,9 @@ namespace SqlServerStandIn.Sql
         private void AfterError()
         {
             // SQLite ends a transaction itself after some errors; SQL Server then reports the rollback.
-            if (TranCount > 0 && conn != null && raw.sqlite3_get_autocommit(Db) != 0)
+            if (inTransaction && conn != null && raw.sqlite3_get_autocommit(Db) != 0)
             {
-                TranCount = 0;
+                inTransaction = false;
                 ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.RollbackTran, NewBytes = new byte[0], OldBytes = Descriptor(txDescriptor) });
             }
         }
@@ -413,16 +358,13 @@ namespace SqlServerStandIn.Sql
             {
                 case IfStmt i:
                     {
-                        string cond = tr.Expr(i.Tokens, i.CondStart, i.CondEnd);
+                        string cond = Translator.Expr(i.Tokens, i.CondStart, i.CondEnd);
                         var r = Run("SELECT CASE WHEN " + cond + " THEN 1 ELSE 0 END");
                         bool yes = r.Rows.Count > 0 && r.Rows[0][0] is long l && l == 1;
                         if (yes) Exec(i.Then);
                         else if (i.Else != null) Exec(i.Else);
                         break;
                     }
-                case BlockStmt b:
-                    foreach (var x in b.Body) Exec(x);
-                    break;
                 case SimpleStmt ss:
                     ExecSimple(ss);
                     break;
@@ -431,7 +373,7 @@ namespace SqlServerStandIn.Sql
 
         private void Done(ushort cmd, long count, bool hasCount)
         {
-            ev.Add(new DoneEvent { CurCmd = cmd, Count = count, HasCount = hasCount && !NoCount });
+            ev.Add(new DoneEvent { CurCmd = cmd, Count = count, HasCount = hasCount });
         }
 
         private void ExecSimple(SimpleStmt s)
@@ -442,95 +384,38 @@ namespace SqlServerStandIn.Sql
             switch (w)
             {
                 case "SELECT":
-                case "WITH":
-                    for (int k = s.Start; k < s.End; k++)
-                        if (t[k].IsWord("INTO") && k > s.Start && !t[k - 1].IsWord("INSERT"))
-                            throw new TSqlException(40000, "SELECT ... INTO is not supported by this SQL Server stand-in.");
-                    if (w == "WITH" && !t.Skip(s.Start).Take(s.Count).Any(x => x.IsWord("SELECT")))
-                        throw new TSqlException(102, "Incorrect syntax near 'WITH'.");
-                    if (w == "WITH" && t.Skip(s.Start).Take(s.Count).Any(x => x.IsWordAny("INSERT", "UPDATE", "DELETE")))
-                    {
-                        RunDml(tr.Expr(t, s.Start, s.End), DoneEvent.CmdInsert);
-                        return;
-                    }
-                    RunQuery(tr.Expr(t, s.Start, s.End), s);
+                    RunQuery(Translator.Expr(t, s.Start, s.End), s);
                     return;
                 case "INSERT":
-                    RunDml("INSERT " + (w2 == "INTO" ? "" : "INTO ") + tr.Expr(t, s.Start + 1, s.End), DoneEvent.CmdInsert);
+                    RunDml(Translator.Expr(t, s.Start, s.End), DoneEvent.CmdInsert);
                     return;
                 case "UPDATE":
-                    RunDml(tr.Expr(t, s.Start, s.End), DoneEvent.CmdUpdate);
+                    RunDml(Translator.Expr(t, s.Start, s.End), DoneEvent.CmdUpdate);
                     return;
                 case "DELETE":
+                    RunDml(Translator.Expr(t, s.Start, s.End), DoneEvent.CmdDelete);
+                    return;
+                case "CREATE" when w2 == "TABLE":
                     {
-                        int k = s.Start + 1;
-                        if (w2 == "FROM") k++;
-                        int p = k;
-                        Translator.ObjectName(t, ref p, s.End);
-                        if (p < s.End && t[p].IsWord("FROM"))
-                            throw new TSqlException(40000, "DELETE ... FROM ... JOIN is not supported by this SQL Server stand-in.");
-                        RunDml("DELETE FROM " + tr.Expr(t, k, s.End), DoneEvent.CmdDelete);
-                        return;
-                    }
-                case "CREATE":
-                    Create(s, w2);
-                    return;
-                case "ALTER":
-                    Alter(s, w2);
-                    return;
-                case "DROP":
-                    Drop(s, w2);
-                    return;
-                case "TRUNCATE":
-                    {
-                        int p = s.Start + 2;
-                        string name = Translator.ObjectName(t, ref p, s.End);
-                        Run("DELETE FROM " + Translator.QuoteIdent(name));
+                        var r = Translator.CreateTable(t, s.Start, s.End);
+                        Run(r.Sql);
+                        StoreColumns(r.Name, r.Columns);
+                        Changed();
                         Done(DoneEvent.CmdNone, 0, false);
                         return;
                     }
-                case "SET":
-                    if (s.Count > 1 && s[1].Kind == TokKind.Param)
-                        throw new TSqlException(40000, "Variables are not supported by this SQL Server stand-in.");
-                    if (w2 == "NOCOUNT" && s.Count > 2) NoCount = s[2].IsWord("ON");
-                    Done(DoneEvent.CmdNone, 0, false);
+                case "CREATE" when w2 == "VIEW":
+                    CreateView(s);
                     return;
-                case "BEGIN":
-                    if (w2 == "DISTRIBUTED") throw new TSqlException(40000, "Distributed transactions are not supported by this SQL Server stand-in.");
-                    BeginTransaction();
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                case "COMMIT":
-                    CommitTransaction();
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                case "ROLLBACK":
-                    RollbackTransaction();
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                case "SAVE":
-                case "GRANT":
-                case "DENY":
-                case "REVOKE":
-                case "PRINT":
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                case "USE":
+                case "DROP" when w2 == "VIEW":
                     {
-                        int p = s.Start + 1;
-                        string db = Translator.ObjectName(t, ref p, s.End);
-                        Open(db, ev, false);
+                        int p = s.Start + 2;
+                        string name = Translator.ObjectName(t, ref p, s.End);
+                        Run("DROP VIEW " + Translator.QuoteIdent(name));
+                        Run("DELETE FROM tds_standin_columns WHERE obj = " + Translator.QuoteString(name));
+                        Changed();
+                        Done(DoneEvent.CmdNone, 0, false);
                         return;
-                    }
-                case "RETURN":
-                    throw new ReturnSignal();
-                case "DECLARE":
-                    throw new TSqlException(40000, "Variables are not supported by this SQL Server stand-in.");
-                case "EXEC":
-                case "EXECUTE":
-                    {
-                        string name = s.Count > 1 ? s[1].Value : "";
-                        throw new TSqlException(2812, "Could not find stored procedure '" + name + "'.", 16, 62);
                     }
                 default:
                     throw new TSqlException(102, "Incorrect syntax near '" + s.First.Text + "'.", 15, 1);
@@ -541,84 +426,16 @@ namespace SqlServerStandIn.Sql
         // DDL
         // ------------------------------------------------------------------
 
-        private void Create(SimpleStmt s, string w2)
+        private void CreateView(SimpleStmt s)
         {
+            // CREATE VIEW name AS SELECT ...
             var t = s.Tokens;
-            switch (w2)
-            {
-                case "TABLE":
-                    {
-                        var r = tr.CreateTable(t, s.Start, s.End);
-                        if (Cat.Find(r.Name) != null)
-                            throw new TSqlException(2714, "There is already an object named '" + r.Name + "' in the database.", 16, 6);
-                        Run(r.Sql);
-                        if (r.IdentitySeed.HasValue && r.IdentitySeed.Value != 1)
-                            Run("INSERT INTO sqlite_sequence (name, seq) VALUES (" + Translator.QuoteString(r.Name) + ", " + (r.IdentitySeed.Value - 1) + ")");
-                        StoreColumns(r.Name, r.Columns);
-                        Changed();
-                        Done(DoneEvent.CmdNone, 0, false);
-                        return;
-                    }
-                case "VIEW":
-                case "OR":
-                    CreateView(s, w2 == "OR");
-                    return;
-                case "INDEX":
-                case "UNIQUE":
-                case "CLUSTERED":
-                case "NONCLUSTERED":
-                    {
-                        string sql = tr.CreateIndex(t, s.Start, s.End, out string table);
-                        if (Cat.Find(table) == null) throw new TSqlException(1088, "Cannot find the object \"" + table + "\" because it does not exist or you do not have permissions.");
-                        Run(sql);
-                        Done(DoneEvent.CmdNone, 0, false);
-                        return;
-                    }
-                case "SCHEMA":
-                case "STATISTICS":
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                default:
-                    throw new TSqlException(40000, "CREATE " + w2 + " is not supported by this SQL Server stand-in.");
-            }
-        }
-
-        private void CreateView(SimpleStmt s, bool orAlter)
-        {
-            var t = s.Tokens;
-            int p = s.Start + 1;
-            if (orAlter) p += 2;
-            p++; // VIEW
+            int p = s.Start + 2;
             string name = Translator.ObjectName(t, ref p, s.End);
-            string colList = "";
-            if (p < s.End && t[p].IsOp("("))
-            {
-                int c = Translator.Match(t, p, s.End);
-                colList = " (" + string.Join(", ", Translator.SplitTopLevel(t, p + 1, c).Select(x => Translator.QuoteIdent(t[x.Item1].Value))) + ")";
-                p = c + 1;
-            }
-            if (p < s.End && t[p].IsWord("WITH"))
-            {
-                p++;
-                while (p < s.End && !t[p].IsWord("AS")) p++;
-            }
             if (p >= s.End || !t[p].IsWord("AS")) throw new TSqlException(156, "Incorrect syntax near the keyword 'VIEW'.");
             int sel = p + 1;
-            int end = s.End;
-            if (end - 2 > sel && t[end - 2].IsWord("WITH") && t[end - 1].IsWord("OPTION")) end -= 2;
-            if (end - 3 > sel && t[end - 3].IsWord("WITH") && t[end - 2].IsWord("CHECK") && t[end - 1].IsWord("OPTION")) end -= 3;
-            var explicitTypes = Translator.SelectListTypes(t, sel, end, null);
-            bool replace = orAlter || s.First.IsWord("ALTER");
-            var existing = Cat.Find(name);
-            if (existing != null && !replace)
-                throw new TSqlException(2714, "There is already an object named '" + name + "' in the database.", 16, 3);
-            if (existing != null && !existing.IsView)
-                throw new TSqlException(2714, "There is already an object named '" + name + "' in the database.", 16, 3);
-            if (existing == null && s.First.IsWord("ALTER"))
-                throw new TSqlException(208, "Invalid object name '" + name + "'.");
-            string body = tr.Expr(t, sel, end);
-            if (existing != null) Run("DROP VIEW " + Translator.QuoteIdent(name));
-            Run("CREATE VIEW " + Translator.QuoteIdent(name) + colList + " AS " + body);
+            var explicitTypes = Translator.SelectListTypes(t, sel, s.End);
+            Run("CREATE VIEW " + Translator.QuoteIdent(name) + " AS " + Translator.Expr(t, sel, s.End));
             var cols = new List<ColumnDef>();
             var info = Query("SELECT name, type FROM pragma_table_info(" + Translator.QuoteString(name) + ")");
             for (int i = 0; i < info.Count; i++)
@@ -636,203 +453,47 @@ namespace SqlServerStandIn.Sql
             Done(DoneEvent.CmdNone, 0, false);
         }
 
-        private void Alter(SimpleStmt s, string w2)
-        {
-            var t = s.Tokens;
-            if (w2 == "VIEW")
-            {
-                CreateView(s, false);
-                return;
-            }
-            if (w2 != "TABLE") throw new TSqlException(40000, "ALTER " + w2 + " is not supported by this SQL Server stand-in.");
-            int p = s.Start + 2;
-            string table = Translator.ObjectName(t, ref p, s.End);
-            var obj = Cat.Find(table);
-            if (obj == null || obj.IsView) throw new TSqlException(4902, "Cannot find the object \"" + table + "\" because it does not exist or you do not have permissions.");
-            if (p < s.End && t[p].IsWord("WITH")) p += 2; // WITH CHECK / NOCHECK
-            if (p < s.End && t[p].IsWordAny("CHECK", "NOCHECK", "ENABLE", "DISABLE"))
-            {
-                Done(DoneEvent.CmdNone, 0, false);
-                return;
-            }
-            if (p < s.End && t[p].IsWord("ADD"))
-            {
-                p++;
-                if (p < s.End && t[p].IsWordAny("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK", "DEFAULT"))
-                {
-                    // Constraints added later are accepted and not enforced.
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                }
-                var fake = new List<Token>
-                {
-                    new Token(TokKind.Word, "CREATE", "CREATE"), new Token(TokKind.Word, "TABLE", "TABLE"),
-                    new Token(TokKind.Quoted, "[" + table + "]", table), new Token(TokKind.Op, "(", "("),
-                };
-                fake.AddRange(t.GetRange(p, s.End - p));
-                fake.Add(new Token(TokKind.Op, ")", ")"));
-                var r = tr.CreateTable(fake, 0, fake.Count);
-                var all = new List<ColumnDef>(obj.Columns);
-                for (int i = 0; i < r.Columns.Count; i++)
-                {
-                    if (r.Columns[i].Identity) throw new TSqlException(40000, "Adding an IDENTITY column is not supported by this SQL Server stand-in.");
-                    if (obj.Find(r.Columns[i].Name) != null)
-                        throw new TSqlException(2705, "Column names in each table must be unique. Column name '" + r.Columns[i].Name + "' in table '" + table + "' is specified more than once.");
-                    Run("ALTER TABLE " + Translator.QuoteIdent(table) + " ADD COLUMN " + r.ColumnSql[i]);
-                    all.Add(r.Columns[i]);
-                }
-                StoreColumns(table, all);
-                Changed();
-                Done(DoneEvent.CmdNone, 0, false);
-                return;
-            }
-            if (p < s.End && t[p].IsWord("DROP"))
-            {
-                p++;
-                if (p < s.End && t[p].IsWord("CONSTRAINT"))
-                {
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                }
-                if (p < s.End && t[p].IsWord("COLUMN")) p++;
-                var all = new List<ColumnDef>(obj.Columns);
-                foreach (var (a, _) in Translator.SplitTopLevel(t, p, s.End))
-                {
-                    string col = t[a].Value;
-                    Run("ALTER TABLE " + Translator.QuoteIdent(table) + " DROP COLUMN " + Translator.QuoteIdent(col));
-                    all.RemoveAll(c => c.Name.Equals(col, StringComparison.OrdinalIgnoreCase));
-                }
-                StoreColumns(table, all);
-                Changed();
-                Done(DoneEvent.CmdNone, 0, false);
-                return;
-            }
-            throw new TSqlException(40000, "This form of ALTER TABLE is not supported by this SQL Server stand-in.");
-        }
-
-        private void Drop(SimpleStmt s, string w2)
-        {
-            var t = s.Tokens;
-            int p = s.Start + 2;
-            bool ifExists = false;
-            if (p + 1 < s.End && t[p].IsWord("IF") && t[p + 1].IsWord("EXISTS")) { ifExists = true; p += 2; }
-            switch (w2)
-            {
-                case "TABLE":
-                case "VIEW":
-                    foreach (var (a, b) in Translator.SplitTopLevel(t, p, s.End))
-                    {
-                        int q = a;
-                        string name = Translator.ObjectName(t, ref q, b);
-                        var obj = Cat.Find(name);
-                        if (obj == null || obj.IsView != (w2 == "VIEW"))
-                        {
-                            if (ifExists) continue;
-                            throw new TSqlException(3701, "Cannot drop the " + w2.ToLowerInvariant() + " '" + name + "', because it does not exist or you do not have permission.", 11, 5);
-                        }
-                        Run("DROP " + w2 + " " + Translator.QuoteIdent(obj.Name));
-                        Run("DELETE FROM tds_standin_columns WHERE obj = " + Translator.QuoteString(obj.Name));
-                        Changed();
-                    }
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                case "INDEX":
-                    foreach (var (a, b) in Translator.SplitTopLevel(t, p, s.End))
-                    {
-                        string table, index;
-                        if (b - a >= 3 && t[a + 1].IsWord("ON"))
-                        {
-                            index = t[a].Value;
-                            int q = a + 2;
-                            table = Translator.ObjectName(t, ref q, b);
-                        }
-                        else if (b - a >= 3 && t[a + 1].IsOp("."))
-                        {
-                            table = t[b - 3].Value;
-                            index = t[b - 1].Value;
-                        }
-                        else throw new TSqlException(159, "Must specify the table name and index name for the DROP INDEX statement.");
-                        Run("DROP INDEX " + (ifExists ? "IF EXISTS " : "") + Translator.QuoteIdent(Translator.IndexName(table, index)));
-                    }
-                    Done(DoneEvent.CmdNone, 0, false);
-                    return;
-                default:
-                    if (ifExists)
-                    {
-                        Done(DoneEvent.CmdNone, 0, false);
-                        return;
-                    }
-                    throw new TSqlException(3701, "Cannot drop the " + w2.ToLowerInvariant() + ", because it does not exist or you do not have permission.", 11, 5);
-            }
-        }
-
         // ------------------------------------------------------------------
-        // Transactions
+        // Transactions (Transaction Manager requests)
         // ------------------------------------------------------------------
 
         private static byte[] Descriptor(long d) => BitConverter.GetBytes(d);
 
-        public List<Event> TmBegin()
+        public List<Event> TmBegin() => Guarded(BeginTransaction);
+        public List<Event> TmCommit() => Guarded(CommitTransaction);
+        public List<Event> TmRollback() => Guarded(RollbackTransaction);
+
+        private List<Event> Guarded(Action a)
         {
             ev = new List<Event>();
-            Guarded(BeginTransaction);
-            return ev;
-        }
-
-        public List<Event> TmCommit()
-        {
-            ev = new List<Event>();
-            Guarded(() =>
-            {
-                // The client's commit ends the whole transaction.
-                if (TranCount > 1) TranCount = 1;
-                CommitTransaction();
-            });
-            return ev;
-        }
-
-        public List<Event> TmRollback()
-        {
-            ev = new List<Event>();
-            Guarded(RollbackTransaction);
-            return ev;
-        }
-
-        private void Guarded(Action a)
-        {
             try { a(); }
             catch (TSqlException e) { ev.Add(new ErrorEvent { Number = e.Number, Class = e.Class, State = e.State, Message = e.Message }); }
             catch (Exception e) { ev.Add(new ErrorEvent { Number = 50000, Class = 16, State = 1, Message = e.Message }); }
+            return ev;
         }
 
         private void BeginTransaction()
         {
-            if (TranCount == 0)
-            {
-                Run("BEGIN IMMEDIATE");
-                txDescriptor = System.Threading.Interlocked.Increment(ref txCounter);
-                ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.BeginTran, NewBytes = Descriptor(txDescriptor), OldBytes = new byte[0] });
-            }
-            TranCount++;
+            Run("BEGIN IMMEDIATE");
+            inTransaction = true;
+            txDescriptor = System.Threading.Interlocked.Increment(ref txCounter);
+            ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.BeginTran, NewBytes = Descriptor(txDescriptor), OldBytes = new byte[0] });
         }
 
         private void CommitTransaction()
         {
-            if (TranCount == 0)
+            if (!inTransaction)
                 throw new TSqlException(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.", 16, 1);
-            TranCount--;
-            if (TranCount == 0)
-            {
-                Run("COMMIT");
-                ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.CommitTran, NewBytes = new byte[0], OldBytes = Descriptor(txDescriptor) });
-            }
+            Run("COMMIT");
+            inTransaction = false;
+            ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.CommitTran, NewBytes = new byte[0], OldBytes = Descriptor(txDescriptor) });
         }
 
         private void RollbackTransaction()
         {
-            if (TranCount == 0)
+            if (!inTransaction)
                 throw new TSqlException(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.", 16, 1);
-            TranCount = 0;
+            inTransaction = false;
             if (raw.sqlite3_get_autocommit(Db) == 0) Run("ROLLBACK");
             ev.Add(new EnvChangeEvent { Type = EnvChangeEvent.RollbackTran, NewBytes = new byte[0], OldBytes = Descriptor(txDescriptor) });
         }
@@ -843,7 +504,7 @@ namespace SqlServerStandIn.Sql
 
         private sealed class RawColumn
         {
-            public string Name, DeclType, Table, Origin;
+            public string Name, Table, Origin;
         }
 
         private sealed class RawResult
@@ -879,7 +540,6 @@ namespace SqlServerStandIn.Sql
                         res.Columns.Add(new RawColumn
                         {
                             Name = raw.sqlite3_column_name(st, i).utf8_to_string(),
-                            DeclType = raw.sqlite3_column_decltype(st, i).utf8_to_string(),
                             Table = raw.sqlite3_column_table_name(st, i).utf8_to_string(),
                             Origin = raw.sqlite3_column_origin_name(st, i).utf8_to_string(),
                         });
@@ -897,7 +557,6 @@ namespace SqlServerStandIn.Sql
                                     case raw.SQLITE_INTEGER: row[i] = raw.sqlite3_column_int64(st, i); break;
                                     case raw.SQLITE_FLOAT: row[i] = raw.sqlite3_column_double(st, i); break;
                                     case raw.SQLITE_TEXT: row[i] = raw.sqlite3_column_text(st, i).utf8_to_string(); break;
-                                    case raw.SQLITE_BLOB: row[i] = raw.sqlite3_column_blob(st, i).ToArray(); break;
                                     default: row[i] = null; break;
                                 }
                             }
@@ -919,21 +578,14 @@ namespace SqlServerStandIn.Sql
             for (int i = 1; i <= n; i++)
             {
                 string name = raw.sqlite3_bind_parameter_name(st, i).utf8_to_string();
-                if (name == null) throw new TSqlException(102, "Incorrect syntax near '?'.");
-                if (pars == null || !pars.TryGetValue(name.ToLowerInvariant(), out var p))
+                if (!pars.TryGetValue(name.ToLowerInvariant(), out var p))
                     throw new TSqlException(137, "Must declare the scalar variable \"" + name + "\".", 15, 2);
-                object v;
-                try { v = p.Type.ToStorage(p.Value); }
-                catch (Exception)
-                {
-                    throw new TSqlException(8114, "Error converting data type of parameter " + name + " to " + p.Type.Kind.ToString().ToLowerInvariant() + ".");
-                }
+                object v = p.Type.ToStorage(p.Value);
                 switch (v)
                 {
                     case null: raw.sqlite3_bind_null(st, i); break;
                     case long l: raw.sqlite3_bind_int64(st, i, l); break;
                     case double d: raw.sqlite3_bind_double(st, i, d); break;
-                    case byte[] b: raw.sqlite3_bind_blob(st, i, b); break;
                     default: raw.sqlite3_bind_text(st, i, SqlType.ToText(v)); break;
                 }
             }
@@ -945,12 +597,6 @@ namespace SqlServerStandIn.Sql
             msg = msg ?? "unknown error";
             string after(string prefix) => msg.Substring(prefix.Length).Trim();
             if (msg.StartsWith("no such table:")) return new TSqlException(208, "Invalid object name '" + after("no such table:") + "'.", 16, 1);
-            if (msg.StartsWith("no such column:"))
-            {
-                string c = after("no such column:");
-                int dot = c.LastIndexOf('.');
-                return new TSqlException(207, "Invalid column name '" + (dot >= 0 ? c.Substring(dot + 1) : c) + "'.", 16, 1);
-            }
             if (msg.StartsWith("NOT NULL constraint failed:"))
             {
                 string c = after("NOT NULL constraint failed:");
@@ -959,29 +605,6 @@ namespace SqlServerStandIn.Sql
                 return new TSqlException(515, "Cannot insert the value NULL into column '" + col + "', table '" + DatabaseName + ".dbo." + table +
                                               "'; column does not allow nulls. " + (sql.TrimStart().StartsWith("UPDATE", StringComparison.OrdinalIgnoreCase) ? "UPDATE" : "INSERT") + " fails.", 16, 2);
             }
-            if (msg.StartsWith("UNIQUE constraint failed:"))
-            {
-                string c = after("UNIQUE constraint failed:");
-                int dot = c.IndexOf('.');
-                string table = dot >= 0 ? c.Substring(0, dot) : c;
-                return new TSqlException(2627, "Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key in object 'dbo." + table + "'.", 14, 1);
-            }
-            if (msg.StartsWith("CHECK constraint failed"))
-                return new TSqlException(547, "The statement conflicted with a CHECK constraint (" + msg + ").", 16, 0);
-            if (msg.Contains("already exists"))
-            {
-                var parts = msg.Split(' ');
-                string name = parts.Length > 1 ? parts[1].Trim('"') : msg;
-                return new TSqlException(2714, "There is already an object named '" + name + "' in the database.", 16, 6);
-            }
-            if (msg.StartsWith("near "))
-            {
-                int q1 = msg.IndexOf('"'), q2 = msg.IndexOf('"', q1 + 1);
-                string near = q1 >= 0 && q2 > q1 ? msg.Substring(q1 + 1, q2 - q1 - 1) : msg;
-                return new TSqlException(102, "Incorrect syntax near '" + near + "'.", 15, 1);
-            }
-            if (msg.StartsWith("no such function:"))
-                return new TSqlException(195, "'" + after("no such function:") + "' is not a recognized built-in function name.", 15, 10);
             if (msg.Contains("database is locked") || msg.Contains("database table is locked"))
                 return new TSqlException(1222, "Lock request time out period exceeded.", 16, 51);
             return new TSqlException(50000, msg, 16, 1);
@@ -994,20 +617,12 @@ namespace SqlServerStandIn.Sql
         private void RunDml(string sql, ushort cmd)
         {
             var r = Run(sql);
-            if (r.Columns.Count > 0)
-                throw new TSqlException(40000, "Statements that return rows from INSERT, UPDATE or DELETE are not supported by this SQL Server stand-in.");
-            LastRowCount = r.Changes;
             Done(cmd, r.Changes, true);
         }
 
         private void RunQuery(string sql, SimpleStmt s)
         {
             var r = Run(sql);
-            if (r.Columns.Count == 0)
-            {
-                Done(DoneEvent.CmdNone, 0, false);
-                return;
-            }
             var cols = ResolveColumns(r, s);
             var rows = new List<object[]>(r.Rows.Count);
             foreach (var raw in r.Rows)
@@ -1017,7 +632,6 @@ namespace SqlServerStandIn.Sql
                 rows.Add(row);
             }
             ev.Add(new ResultSetEvent { Columns = cols, Rows = rows });
-            LastRowCount = rows.Count;
             Done(DoneEvent.CmdSelect, rows.Count, true);
         }
 
@@ -1027,7 +641,7 @@ namespace SqlServerStandIn.Sql
             List<SqlType> explicitTypes = null;
             try
             {
-                explicitTypes = Translator.SelectListTypes(t, s.Start, s.End, name => pars.TryGetValue(name, out var p) ? p.Type : null);
+                explicitTypes = Translator.SelectListTypes(t, s.Start, s.End);
             }
             catch (TSqlException) { }
             if (explicitTypes != null && explicitTypes.Count != r.Columns.Count) explicitTypes = null;
@@ -1045,19 +659,15 @@ namespace SqlServerStandIn.Sql
                 var rc = r.Columns[i];
                 var m = new ColumnMeta { Name = rc.Name ?? "" };
                 m.Type = explicitTypes?[i];
-                bool originNotNull = false;
                 if (rc.Table != null && rc.Origin != null)
                 {
                     var def = cat.Find(rc.Table)?.Find(rc.Origin);
                     if (def != null)
                     {
                         if (m.Type == null) m.Type = def.Type;
-                        originNotNull = def.NotNull;
-                        m.Identity = def.Identity && m.Type != null && m.Type.IsInteger;
+                        m.Identity = def.Identity && m.Type != null && m.Type.Kind == TKind.Int;
                     }
                 }
-                if (m.Type == null && rc.DeclType != null)
-                    m.Type = rc.DeclType.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) ? new SqlType(TKind.Int) : SafeParse(rc.DeclType);
                 if (m.Type == null)
                 {
                     foreach (var v in views)
@@ -1067,7 +677,6 @@ namespace SqlServerStandIn.Sql
                     }
                 }
                 if (m.Type == null) m.Type = SqlType.InferFromValues(r.Rows.Select(row => row[i]));
-                m.Nullable = !(originNotNull && r.Rows.All(row => row[i] != null));
                 list.Add(m);
             }
             return list;

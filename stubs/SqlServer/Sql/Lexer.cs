@@ -9,13 +9,11 @@ namespace SqlServerStandIn.Sql
     public enum TokKind
     {
         Word,        // a plain identifier or keyword
-        Quoted,      // [name] or "name"
+        Quoted,      // [name]
         String,      // 'text'
         NString,     // N'text'
-        Number,      // 12, 12.5, 1e3
-        Hex,         // 0x0A1B
+        Number,      // 12, 12.5
         Param,       // @name
-        SysVar,      // @@name
         Op,          // punctuation and operators
     }
 
@@ -64,18 +62,6 @@ namespace SqlServerStandIn.Sql
                     while (i < n && sql[i] != '\n') i++;
                     continue;
                 }
-                if (c == '/' && i + 1 < n && sql[i + 1] == '*')
-                {
-                    // T-SQL block comments nest.
-                    int depth = 0;
-                    while (i < n)
-                    {
-                        if (sql[i] == '/' && i + 1 < n && sql[i + 1] == '*') { depth++; i += 2; continue; }
-                        if (sql[i] == '*' && i + 1 < n && sql[i + 1] == '/') { depth--; i += 2; if (depth == 0) break; continue; }
-                        i++;
-                    }
-                    continue;
-                }
                 int start = i;
                 if ((c == 'N' || c == 'n') && i + 1 < n && sql[i + 1] == '\'')
                 {
@@ -96,40 +82,20 @@ namespace SqlServerStandIn.Sql
                     list.Add(new Token(TokKind.Quoted, sql.Substring(start, i - start), v));
                     continue;
                 }
-                if (c == '"')
-                {
-                    string v = ReadQuoted(sql, ref i, '"', '"');
-                    list.Add(new Token(TokKind.Quoted, sql.Substring(start, i - start), v));
-                    continue;
-                }
-                if (c == '0' && i + 1 < n && (sql[i + 1] == 'x' || sql[i + 1] == 'X'))
-                {
-                    i += 2;
-                    while (i < n && Uri.IsHexDigit(sql[i])) i++;
-                    list.Add(new Token(TokKind.Hex, sql.Substring(start, i - start), sql.Substring(start + 2, i - start - 2)));
-                    continue;
-                }
-                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
+                if (char.IsDigit(c))
                 {
                     while (i < n && char.IsDigit(sql[i])) i++;
                     if (i < n && sql[i] == '.') { i++; while (i < n && char.IsDigit(sql[i])) i++; }
-                    if (i < n && (sql[i] == 'e' || sql[i] == 'E') && i + 1 < n &&
-                        (char.IsDigit(sql[i + 1]) || ((sql[i + 1] == '+' || sql[i + 1] == '-') && i + 2 < n && char.IsDigit(sql[i + 2]))))
-                    {
-                        i += 2;
-                        while (i < n && char.IsDigit(sql[i])) i++;
-                    }
                     string t = sql.Substring(start, i - start);
                     list.Add(new Token(TokKind.Number, t, t));
                     continue;
                 }
                 if (c == '@')
                 {
-                    bool sys = i + 1 < n && sql[i + 1] == '@';
-                    i += sys ? 2 : 1;
+                    i++;
                     while (i < n && IsIdentChar(sql[i])) i++;
                     string t = sql.Substring(start, i - start);
-                    list.Add(new Token(sys ? TokKind.SysVar : TokKind.Param, t, t));
+                    list.Add(new Token(TokKind.Param, t, t));
                     continue;
                 }
                 if (IsIdentStart(c))
@@ -139,20 +105,16 @@ namespace SqlServerStandIn.Sql
                     list.Add(new Token(TokKind.Word, t, t));
                     continue;
                 }
-                // Operators: longest first.
-                string[] ops = { "<>", "!=", "<=", ">=", "!<", "!>", "+=", "-=", "*=", "/=", "::", "||" };
-                string op = null;
-                foreach (var o in ops)
-                    if (string.CompareOrdinal(sql, i, o, 0, o.Length) == 0) { op = o; break; }
-                if (op == null) op = c.ToString();
+                // Operators: one character, or <>.
+                string op = c == '<' && i + 1 < n && sql[i + 1] == '>' ? "<>" : c.ToString();
                 i += op.Length;
                 list.Add(new Token(TokKind.Op, op, op));
             }
             return list;
         }
 
-        private static bool IsIdentStart(char c) => char.IsLetter(c) || c == '_' || c == '#' || c == '$';
-        private static bool IsIdentChar(char c) => char.IsLetterOrDigit(c) || c == '_' || c == '#' || c == '$' || c == '@';
+        private static bool IsIdentStart(char c) => char.IsLetter(c) || c == '_';
+        private static bool IsIdentChar(char c) => char.IsLetterOrDigit(c) || c == '_';
 
         private static string ReadQuoted(string sql, ref int i, char open, char close)
         {

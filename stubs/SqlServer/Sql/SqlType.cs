@@ -4,68 +4,35 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text;
 
 namespace SqlServerStandIn.Sql
 {
     public enum TKind
     {
-        Int, BigInt, SmallInt, TinyInt, Bit,
-        Money, SmallMoney, Decimal, Float, Real,
-        DateTime, SmallDateTime, DateTime2, Date, Time, DateTimeOffset,
-        Char, VarChar, NChar, NVarChar, Text, NText, Xml,
-        UniqueIdentifier, Binary, VarBinary, Image,
+        Int, Bit, Money, Float, DateTime, VarChar, NVarChar, Xml,
     }
 
     public sealed class SqlType
     {
         public TKind Kind;
-        /// <summary>Characters for text types, bytes for binary ones; -1 means MAX.</summary>
+        /// <summary>Characters for text types; -1 means MAX.</summary>
         public int Length;
-        public byte Precision;
-        public byte Scale;
 
-        public SqlType(TKind kind, int length = 0, byte precision = 0, byte scale = 0)
+        public SqlType(TKind kind, int length = 0)
         {
             Kind = kind;
             Length = length;
-            Precision = precision;
-            Scale = scale;
         }
 
-        public static readonly SqlType Int = new SqlType(TKind.Int);
-        public static readonly SqlType BigInt = new SqlType(TKind.BigInt);
-        public static readonly SqlType Bit = new SqlType(TKind.Bit);
-        public static readonly SqlType Money = new SqlType(TKind.Money);
-        public static readonly SqlType Float = new SqlType(TKind.Float);
-        public static readonly SqlType DateTime = new SqlType(TKind.DateTime);
-
-        public bool IsCharacter => Kind == TKind.Char || Kind == TKind.VarChar || Kind == TKind.NChar ||
-                                   Kind == TKind.NVarChar || Kind == TKind.Text || Kind == TKind.NText;
-        public bool IsUnicode => Kind == TKind.NChar || Kind == TKind.NVarChar || Kind == TKind.NText || Kind == TKind.Xml;
-        public bool IsExactNumeric => Kind == TKind.Money || Kind == TKind.SmallMoney || Kind == TKind.Decimal;
-        public bool IsInteger => Kind == TKind.Int || Kind == TKind.BigInt || Kind == TKind.SmallInt || Kind == TKind.TinyInt;
-        public bool IsDateLike => Kind == TKind.DateTime || Kind == TKind.SmallDateTime || Kind == TKind.DateTime2 ||
-                                  Kind == TKind.Date || Kind == TKind.Time || Kind == TKind.DateTimeOffset;
+        public bool IsCharacter => Kind == TKind.VarChar || Kind == TKind.NVarChar;
 
         private static readonly Dictionary<string, TKind> Names = new Dictionary<string, TKind>(StringComparer.OrdinalIgnoreCase)
         {
-            ["int"] = TKind.Int, ["integer"] = TKind.Int, ["bigint"] = TKind.BigInt, ["smallint"] = TKind.SmallInt,
-            ["tinyint"] = TKind.TinyInt, ["bit"] = TKind.Bit, ["money"] = TKind.Money, ["smallmoney"] = TKind.SmallMoney,
-            ["decimal"] = TKind.Decimal, ["numeric"] = TKind.Decimal, ["dec"] = TKind.Decimal,
-            ["float"] = TKind.Float, ["real"] = TKind.Real, ["double"] = TKind.Float,
-            ["datetime"] = TKind.DateTime, ["smalldatetime"] = TKind.SmallDateTime, ["datetime2"] = TKind.DateTime2,
-            ["date"] = TKind.Date, ["time"] = TKind.Time, ["datetimeoffset"] = TKind.DateTimeOffset,
-            ["char"] = TKind.Char, ["character"] = TKind.Char, ["varchar"] = TKind.VarChar, ["nchar"] = TKind.NChar,
-            ["nvarchar"] = TKind.NVarChar, ["text"] = TKind.Text, ["ntext"] = TKind.NText, ["xml"] = TKind.Xml,
-            ["sysname"] = TKind.NVarChar, ["uniqueidentifier"] = TKind.UniqueIdentifier,
-            ["binary"] = TKind.Binary, ["varbinary"] = TKind.VarBinary, ["image"] = TKind.Image,
-            ["timestamp"] = TKind.Binary, ["rowversion"] = TKind.Binary,
+            ["int"] = TKind.Int, ["bit"] = TKind.Bit, ["money"] = TKind.Money, ["float"] = TKind.Float,
+            ["datetime"] = TKind.DateTime, ["varchar"] = TKind.VarChar, ["xml"] = TKind.Xml,
         };
 
-        public static bool IsTypeName(string name) => Names.ContainsKey(name);
-
-        /// <summary>Parses a T-SQL type such as "varchar(100)", "[money]", "decimal(18, 2)" or "nvarchar(max)".</summary>
+        /// <summary>Parses a T-SQL type such as "varchar(100)", "[money]" or "varchar(max)".</summary>
         public static SqlType Parse(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
@@ -80,19 +47,12 @@ namespace SqlServerStandIn.Sql
             if (pos >= end || !toks[pos].IsName) return null;
             string name = toks[pos].Value;
             int p = pos + 1;
-            // "double precision", "character varying", "national char varying"
-            if (name.Equals("double", StringComparison.OrdinalIgnoreCase) && p < end && toks[p].IsWord("precision")) p++;
-            // "MONEY REAL", "DECIMAL REAL(18,2)": the stand-in's SQLite declarations of exact numerics.
-            if (p < end && toks[p].IsWord("REAL") && !name.Equals("REAL", StringComparison.OrdinalIgnoreCase)) p++;
-            if (name.Equals("dbo", StringComparison.OrdinalIgnoreCase) || name.Equals("sys", StringComparison.OrdinalIgnoreCase))
-            {
-                if (p + 1 < end && toks[p].IsOp(".") && toks[p + 1].IsName) { name = toks[p + 1].Value; p += 2; }
-            }
+            // "MONEY REAL": the stand-in's SQLite declaration of money.
+            if (p < end && toks[p].IsWord("REAL")) p++;
             if (!Names.TryGetValue(name, out TKind kind))
             {
-                // SQLite's own names, as a fallback for declared types that are not T-SQL.
+                // SQLite's own name of an identity column.
                 if (name.Equals("INTEGER", StringComparison.OrdinalIgnoreCase)) kind = TKind.Int;
-                else if (name.Equals("BLOB", StringComparison.OrdinalIgnoreCase)) kind = TKind.VarBinary;
                 else return null;
             }
             var args = new List<string>();
@@ -108,43 +68,16 @@ namespace SqlServerStandIn.Sql
             }
             pos = p;
             var t = new SqlType(kind);
-            switch (kind)
+            if (kind == TKind.VarChar)
             {
-                case TKind.Decimal:
-                    t.Precision = (byte)(args.Count > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 18);
-                    t.Scale = (byte)(args.Count > 1 ? int.Parse(args[1], CultureInfo.InvariantCulture) : 0);
-                    break;
-                case TKind.Float:
-                    if (args.Count > 0 && int.TryParse(args[0], out int bits) && bits <= 24) t.Kind = TKind.Real;
-                    break;
-                case TKind.DateTime2:
-                case TKind.Time:
-                case TKind.DateTimeOffset:
-                    t.Scale = (byte)(args.Count > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 7);
-                    break;
-                case TKind.Char:
-                case TKind.VarChar:
-                case TKind.NChar:
-                case TKind.NVarChar:
-                case TKind.Binary:
-                case TKind.VarBinary:
-                    if (args.Count > 0)
-                    {
-                        t.Length = args[0].Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : (int)Math.Min(int.MaxValue, long.Parse(args[0], CultureInfo.InvariantCulture));
-                        if (t.Length > 8000) t.Length = -1;
-                    }
-                    else
-                        t.Length = name.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128
-                                 : name.Equals("timestamp", StringComparison.OrdinalIgnoreCase) || name.Equals("rowversion", StringComparison.OrdinalIgnoreCase) ? 8
-                                 : 1;
-                    break;
-                case TKind.Text:
-                case TKind.NText:
-                case TKind.Image:
-                case TKind.Xml:
-                    t.Length = -1;
-                    break;
+                if (args.Count > 0)
+                {
+                    t.Length = args[0].Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : (int)Math.Min(int.MaxValue, long.Parse(args[0], CultureInfo.InvariantCulture));
+                    if (t.Length > 8000) t.Length = -1;
+                }
+                else t.Length = 1;
             }
+            else if (kind == TKind.Xml) t.Length = -1;
             return t;
         }
 
@@ -152,35 +85,17 @@ namespace SqlServerStandIn.Sql
         public string ToDeclaration()
         {
             string n = Kind.ToString().ToUpperInvariant();
-            switch (Kind)
-            {
-                case TKind.Decimal: return "DECIMAL(" + Precision + "," + Scale + ")";
-                case TKind.DateTime2:
-                case TKind.Time:
-                case TKind.DateTimeOffset: return n + "(" + Scale + ")";
-                case TKind.Char:
-                case TKind.VarChar:
-                case TKind.NChar:
-                case TKind.NVarChar:
-                case TKind.Binary:
-                case TKind.VarBinary:
-                    // SQLite takes only numbers in a type; MAX is written as 2147483647 and read back as MAX.
-                    return n + "(" + (Length < 0 ? "2147483647" : Length.ToString(CultureInfo.InvariantCulture)) + ")";
-                default: return n;
-            }
+            // SQLite takes only numbers in a type; MAX is written as 2147483647 and read back as MAX.
+            if (IsCharacter) return n + "(" + (Length < 0 ? "2147483647" : Length.ToString(CultureInfo.InvariantCulture)) + ")";
+            return n;
         }
 
         /// <summary>
-        /// The declared type of a column in SQLite's schema: the T-SQL declaration, with " REAL" after the
-        /// name of exact numerics (money, decimal) so that SQLite keeps them as floating point values:
-        /// with its NUMERIC affinity 10.00 would become the integer 10, and 10 / 100 would be 0.
+        /// The declared type of a column in SQLite's schema: the T-SQL declaration, with " REAL" after
+        /// money so that SQLite keeps it as floating point values: with its NUMERIC affinity 10.00
+        /// would become the integer 10, and 10 / 100 would be 0.
         /// </summary>
-        public string ToSqliteDeclaration()
-        {
-            if (!IsExactNumeric) return ToDeclaration();
-            if (Kind == TKind.Decimal) return "DECIMAL REAL(" + Precision + "," + Scale + ")";
-            return Kind.ToString().ToUpperInvariant() + " REAL";
-        }
+        public string ToSqliteDeclaration() => Kind == TKind.Money ? "MONEY REAL" : ToDeclaration();
 
         public override string ToString() => ToDeclaration();
 
@@ -188,7 +103,7 @@ namespace SqlServerStandIn.Sql
         // Values: SQLite storage <-> CLR values of this type
         // ------------------------------------------------------------------
 
-        /// <summary>Turns a value read from SQLite (long, double, string, byte[] or null) into the CLR value of this type.</summary>
+        /// <summary>Turns a value read from SQLite (long, double, string or null) into the CLR value of this type.</summary>
         public object FromStorage(object v)
         {
             if (v == null || v is DBNull) return null;
@@ -197,29 +112,9 @@ namespace SqlServerStandIn.Sql
                 switch (Kind)
                 {
                     case TKind.Int: return checked((int)ToLong(v));
-                    case TKind.BigInt: return ToLong(v);
-                    case TKind.SmallInt: return checked((short)ToLong(v));
-                    case TKind.TinyInt: return checked((byte)ToLong(v));
                     case TKind.Bit: return ToBool(v);
-                    case TKind.Money:
-                    case TKind.SmallMoney: return Math.Round(ToDecimal(v), 4, MidpointRounding.AwayFromZero);
-                    case TKind.Decimal: return Math.Round(ToDecimal(v), Math.Min((int)Scale, 28), MidpointRounding.AwayFromZero);
-                    case TKind.Float: return ToDouble(v);
-                    case TKind.Real: return (float)ToDouble(v);
-                    case TKind.DateTime:
-                    case TKind.SmallDateTime:
-                    case TKind.DateTime2:
-                    case TKind.Date: return ToDateTime(v);
-                    case TKind.Time: return ToDateTime(v).TimeOfDay;
-                    case TKind.DateTimeOffset: return new DateTimeOffset(ToDateTime(v), TimeSpan.Zero);
-                    case TKind.UniqueIdentifier:
-                        if (v is byte[] gb && gb.Length == 16) return new Guid(gb);
-                        return Guid.Parse(ToText(v));
-                    case TKind.Binary:
-                    case TKind.VarBinary:
-                    case TKind.Image:
-                        if (v is byte[] b) return b;
-                        return Encoding.UTF8.GetBytes(ToText(v));
+                    case TKind.Money: return Math.Round(ToDecimal(v), 4, MidpointRounding.AwayFromZero);
+                    case TKind.DateTime: return ToDateTime(v);
                     default:
                         return ToText(v);
                 }
@@ -231,87 +126,26 @@ namespace SqlServerStandIn.Sql
             }
         }
 
-        public static long ToLong(object v)
-        {
-            switch (v)
-            {
-                case long l: return l;
-                case int i: return i;
-                case double d: return (long)Math.Truncate(d);
-                case decimal m: return (long)Math.Truncate(m);
-                case bool b: return b ? 1 : 0;
-                case string s:
-                    s = s.Trim();
-                    if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out long r)) return r;
-                    return (long)Math.Truncate(decimal.Parse(s, NumberStyles.Float, CultureInfo.InvariantCulture));
-                default: return Convert.ToInt64(v, CultureInfo.InvariantCulture);
-            }
-        }
+        public static long ToLong(object v) => v is long l ? l : Convert.ToInt64(v, CultureInfo.InvariantCulture);
 
-        public static bool ToBool(object v)
-        {
-            switch (v)
-            {
-                case long l: return l != 0;
-                case double d: return d != 0;
-                case string s:
-                    s = s.Trim();
-                    if (s.Equals("true", StringComparison.OrdinalIgnoreCase)) return true;
-                    if (s.Equals("false", StringComparison.OrdinalIgnoreCase)) return false;
-                    return ToDecimal(s) != 0;
-                default: return Convert.ToBoolean(v, CultureInfo.InvariantCulture);
-            }
-        }
+        public static bool ToBool(object v) => v is long l ? l != 0 : Convert.ToBoolean(v, CultureInfo.InvariantCulture);
 
         public static decimal ToDecimal(object v)
         {
             switch (v)
             {
                 case long l: return l;
-                case int i: return i;
                 case decimal m: return m;
                 case double d:
                     // The shortest text that reads back as the same double, then decimal: 0.1 stays 0.1.
                     return decimal.Parse(d.ToString("R", CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture);
-                case string s: return decimal.Parse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
-                case bool b: return b ? 1 : 0;
                 default: return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
             }
         }
 
-        public static double ToDouble(object v)
-        {
-            switch (v)
-            {
-                case long l: return l;
-                case double d: return d;
-                case string s: return double.Parse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
-                default: return Convert.ToDouble(v, CultureInfo.InvariantCulture);
-            }
-        }
-
-        private static readonly string[] DateFormats =
-        {
-            "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-ddTHH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss",
-            "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd", "yyyyMMdd HH:mm:ss", "yyyyMMdd HH:mm:ss.FFFFFFF",
-            "yyyy-MM-ddTHH:mm:ss.FFFFFFFK", "yyyy-MM-dd HH:mm:ss.FFFFFFF zzz", "HH:mm:ss.FFFFFFF", "HH:mm:ss", "HH:mm",
-        };
-
-        public static DateTime ToDateTime(object v)
-        {
-            switch (v)
-            {
-                case DateTime dt: return dt;
-                case string s:
-                    s = s.Trim();
-                    if (System.DateTime.TryParseExact(s, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces | DateTimeStyles.NoCurrentDateDefault, out DateTime r))
-                        return r;
-                    return System.DateTime.Parse(s, CultureInfo.InvariantCulture);
-                case long l: return new DateTime(1900, 1, 1).AddDays(l);
-                case double d: return new DateTime(1900, 1, 1).AddDays(d);
-                default: throw new FormatException();
-            }
-        }
+        /// <summary>A parameter's DateTime, or a date stored by FormatDateTime.</summary>
+        public static DateTime ToDateTime(object v) =>
+            v is DateTime dt ? dt : System.DateTime.ParseExact(((string)v).Trim(), "yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
 
         /// <summary>Text as SQL Server would show the stored value (numbers in invariant form).</summary>
         public static string ToText(object v)
@@ -323,10 +157,8 @@ namespace SqlServerStandIn.Sql
                 case long l: return l.ToString(CultureInfo.InvariantCulture);
                 case double d: return FormatDouble(d);
                 case decimal m: return m.ToString(CultureInfo.InvariantCulture);
-                case byte[] b: return Encoding.UTF8.GetString(b);
                 case bool b: return b ? "1" : "0";
                 case DateTime dt: return FormatDateTime(dt);
-                case Guid g: return g.ToString("D").ToUpperInvariant();
                 default: return Convert.ToString(v, CultureInfo.InvariantCulture);
             }
         }
@@ -370,86 +202,30 @@ namespace SqlServerStandIn.Sql
             switch (Kind)
             {
                 case TKind.Bit: return ToBool(v) ? 1L : 0L;
-                case TKind.Int:
-                case TKind.BigInt:
-                case TKind.SmallInt:
-                case TKind.TinyInt: return ToLong(v);
+                case TKind.Int: return ToLong(v);
                 case TKind.Money:
-                case TKind.SmallMoney:
-                case TKind.Decimal:
                     // Always a double, so that arithmetic with it is not integer arithmetic.
                     return double.Parse(ToDecimal(v).ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
-                case TKind.Float:
-                case TKind.Real: return ToDouble(v);
                 case TKind.DateTime: return FormatDateTime(RoundToDateTime(ToDateTime(v)));
-                case TKind.SmallDateTime:
-                    {
-                        var dt = ToDateTime(v);
-                        return FormatDateTime(new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, 0).AddMinutes(dt.Second >= 30 ? 1 : 0));
-                    }
-                case TKind.Date: return ToDateTime(v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
-                case TKind.DateTime2: return FormatDateTime(ToDateTime(v));
-                case TKind.Time:
-                    if (v is TimeSpan ts) return ts.ToString("hh\\:mm\\:ss\\.FFFFFFF", CultureInfo.InvariantCulture).TrimEnd('.');
-                    return ToText(v);
-                case TKind.DateTimeOffset:
-                    if (v is DateTimeOffset dto) return dto.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF zzz", CultureInfo.InvariantCulture);
-                    return ToText(v);
-                case TKind.UniqueIdentifier:
-                    if (v is Guid g) return g.ToString("D").ToUpperInvariant();
-                    return ToText(v);
-                case TKind.Binary:
-                case TKind.VarBinary:
-                case TKind.Image:
-                    return v as byte[] ?? Encoding.UTF8.GetBytes(ToText(v));
-                default:
-                    if (v is DateTime d2) return FormatDateTime(d2);
-                    return ToText(v);
+                default: return ToText(v);
             }
         }
 
-        /// <summary>The type SQL Server would give a literal or computed value, used when a column has no declared type.</summary>
+        /// <summary>The type of a computed value that has no declared type: nvarchar for text, else int.</summary>
         public static SqlType InferFromValues(IEnumerable<object> values)
         {
-            bool any = false, allInt = true, anyReal = false, anyText = false, anyBlob = false;
-            long min = 0, max = 0;
-            int maxLen = 1, maxScale = 0;
+            bool anyText = false;
+            int maxLen = 1;
             foreach (var v in values)
             {
-                if (v == null || v is DBNull) continue;
-                any = true;
-                switch (v)
+                if (v is string s)
                 {
-                    case long l:
-                        min = Math.Min(min, l);
-                        max = Math.Max(max, l);
-                        break;
-                    case double d:
-                        allInt = false;
-                        anyReal = true;
-                        decimal m;
-                        try { m = ToDecimal(d); } catch { m = 0; }
-                        int sc = (decimal.GetBits(m)[3] >> 16) & 0xFF;
-                        maxScale = Math.Max(maxScale, Math.Min(sc, 10));
-                        break;
-                    case string s:
-                        allInt = false;
-                        anyText = true;
-                        maxLen = Math.Max(maxLen, s.Length);
-                        break;
-                    case byte[] b:
-                        allInt = false;
-                        anyBlob = true;
-                        maxLen = Math.Max(maxLen, b.Length);
-                        break;
+                    anyText = true;
+                    maxLen = Math.Max(maxLen, s.Length);
                 }
             }
-            if (!any) return new SqlType(TKind.Int);
             if (anyText) return new SqlType(TKind.NVarChar, maxLen > 4000 ? -1 : maxLen);
-            if (anyBlob) return new SqlType(TKind.VarBinary, maxLen > 8000 ? -1 : maxLen);
-            if (anyReal) return new SqlType(TKind.Decimal, 0, 38, (byte)maxScale);
-            if (allInt && min >= int.MinValue && max <= int.MaxValue) return new SqlType(TKind.Int);
-            return new SqlType(TKind.BigInt);
+            return new SqlType(TKind.Int);
         }
     }
 }

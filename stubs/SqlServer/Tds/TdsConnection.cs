@@ -1,11 +1,10 @@
 // A plain stand-in for Microsoft SQL Server (development and tests only): one client connection
 // speaking TDS 7.4 without encryption: PRELOGIN, LOGIN7 (SQL logins from logins.txt), SQL batches,
-// RPC sp_executesql with typed parameters, Transaction Manager requests and attentions.
+// RPC sp_executesql with typed parameters and Transaction Manager requests.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
-using System.Numerics;
 using System.Text;
 using System.Threading;
 using SqlServerStandIn.Sql;
@@ -14,8 +13,7 @@ namespace SqlServerStandIn.Tds
 {
     public sealed class TdsConnection
     {
-        private const byte PktSqlBatch = 1, PktRpc = 3, PktTabular = 4, PktAttention = 6, PktBulk = 7, PktTransaction = 14,
-                           PktLogin7 = 16, PktSspi = 17, PktPrelogin = 18;
+        private const byte PktSqlBatch = 1, PktRpc = 3, PktTabular = 4, PktTransaction = 14, PktLogin7 = 16, PktPrelogin = 18;
 
         public static string LoginsFile;
         public static bool Verbose;
@@ -160,10 +158,10 @@ namespace SqlServerStandIn.Tds
                         var w = NewWriter();
                         try
                         {
-                            if ((status & 0x18) != 0)
+                            if ((status & 0x08) != 0)
                             {
-                                // Reset connection (a pooled connection is reused): end its transaction, forget its SET options.
-                                session.Reset(new List<Event>(), (status & 0x10) != 0);
+                                // Reset connection (a pooled connection is reused): end its transaction.
+                                session.Reset();
                                 w.EnvChangeBinary(EnvChangeEvent.ResetAck, new byte[0], new byte[0]);
                             }
                             if (type == PktSqlBatch) Batch(msg, w);
@@ -182,20 +180,13 @@ namespace SqlServerStandIn.Tds
                         Send(PktTabular, w.ToArray());
                         return true;
                     }
-                case PktAttention:
-                    {
-                        var w = NewWriter();
-                        w.Done(TdsWriter.TokDone, TdsWriter.DoneAttn, 0, 0);
-                        Send(PktTabular, w.ToArray());
-                        return true;
-                    }
                 default:
                     {
                         var w = NewWriter();
                         w.Message(true, 40000, 1, 16, "TDS message type " + type + " is not supported by this SQL Server stand-in.");
                         w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
                         Send(PktTabular, w.ToArray());
-                        return type != PktSspi && type != PktBulk;
+                        return false;
                     }
             }
         }
@@ -270,11 +261,11 @@ namespace SqlServerStandIn.Tds
                 Send(PktTabular, w.ToArray());
                 return false;
             }
-            session = new Session(user, serverName, spid);
+            session = new Session();
             var events = new List<Event>();
             try
             {
-                session.Open(database, events, true);
+                session.Open(database, events);
             }
             catch (TSqlException e)
             {
@@ -345,7 +336,6 @@ namespace SqlServerStandIn.Tds
                 case 5: events = session.TmBegin(); break;
                 case 7: events = session.TmCommit(); break;
                 case 8: events = session.TmRollback(); break;
-                case 9: events = new List<Event>(); break; // save point: accepted
                 default: throw new TSqlException(40000, "Transaction manager request " + request + " is not supported by this SQL Server stand-in.");
             }
             if (Verbose) Log("spid " + spid + " transaction request " + request);
@@ -354,48 +344,25 @@ namespace SqlServerStandIn.Tds
 
         private void Rpc(byte[] m, TdsWriter w)
         {
+            // One call of sp_executesql (procedure id 10): @statement, @params, then the parameters.
             var r = new PayloadReader(m, SkipAllHeaders(m));
+            if (r.UShort() != 0xFFFF || r.UShort() != 10)
+                throw new TSqlException(2812, "Only sp_executesql is supported by this SQL Server stand-in.", 16, 62);
+            r.UShort(); // option flags
+            var args = new List<ParamValue>();
             while (!r.AtEnd)
+                args.Add(r.Param());
+            string sql = SqlType.ToText(args[0].Value);
+            var pars = new Dictionary<string, ParamValue>();
+            for (int i = 2; i < args.Count; i++)
+                pars[args[i].Name] = args[i];
+            if (Verbose)
             {
-                int nameLen = r.UShort();
-                string proc;
-                if (nameLen == 0xFFFF)
-                {
-                    int id = r.UShort();
-                    proc = id == 10 ? "sp_executesql" : id == 13 ? "sp_prepexec" : id == 11 ? "sp_prepare" : id == 12 ? "sp_execute" : id == 15 ? "sp_unprepare" : "#" + id;
-                }
-                else proc = r.Ucs2(nameLen);
-                r.UShort(); // option flags
-                var args = new List<ParamValue>();
-                while (!r.AtEnd && r.Peek() != 0xFF && r.Peek() != 0x80)
-                    args.Add(r.Param());
-                bool moreRpcs = !r.AtEnd;
-                if (moreRpcs) r.Byte();
-
-                string bare = proc.Trim('[', ']');
-                int dot = bare.LastIndexOf('.');
-                if (dot >= 0) bare = bare.Substring(dot + 1).Trim('[', ']');
-                if (bare.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
-                {
-                    if (args.Count == 0 || args[0].Value == null) throw new TSqlException(214, "Procedure expects parameter '@statement' of type 'ntext/nchar/nvarchar'.");
-                    string sql = SqlType.ToText(args[0].Value);
-                    var pars = new Dictionary<string, ParamValue>();
-                    for (int i = 2; i < args.Count; i++)
-                        if (!string.IsNullOrEmpty(args[i].Name)) pars[args[i].Name] = args[i];
-                    if (Verbose)
-                    {
-                        var sb = new StringBuilder();
-                        foreach (var p in pars.Values) sb.Append(' ').Append(p.Name).Append('=').Append(p.Value == null ? "NULL" : SqlType.ToText(p.Value)).Append(':').Append(p.Type);
-                        Log("spid " + spid + " rpc: " + sql + "  --" + sb);
-                    }
-                    WriteEvents(w, session.ExecuteBatch(sql, pars), true);
-                }
-                else
-                {
-                    w.Message(true, 2812, 62, 16, "Could not find stored procedure '" + proc + "'.");
-                    w.Done(TdsWriter.TokDoneProc, (ushort)(TdsWriter.DoneError | (moreRpcs ? TdsWriter.DoneMore : 0)), 0, 0);
-                }
+                var sb = new StringBuilder();
+                foreach (var p in pars.Values) sb.Append(' ').Append(p.Name).Append('=').Append(p.Value == null ? "NULL" : SqlType.ToText(p.Value)).Append(':').Append(p.Type);
+                Log("spid " + spid + " rpc: " + sql + "  --" + sb);
             }
+            WriteEvents(w, session.ExecuteBatch(sql, pars), true);
         }
 
         private void WriteEvents(TdsWriter w, List<Event> events, bool inProc)
@@ -458,7 +425,6 @@ namespace SqlServerStandIn.Tds
         public PayloadReader(byte[] m, int pos) { this.m = m; this.pos = pos; }
 
         public bool AtEnd => pos >= m.Length;
-        public byte Peek() => m[pos];
 
         private void Need(int n)
         {
@@ -469,12 +435,10 @@ namespace SqlServerStandIn.Tds
         public int UShort() { Need(2); int v = BitConverter.ToUInt16(m, pos); pos += 2; return v; }
         public int Int() { Need(4); int v = BitConverter.ToInt32(m, pos); pos += 4; return v; }
         public uint UInt() { Need(4); uint v = BitConverter.ToUInt32(m, pos); pos += 4; return v; }
-        public long Long() { Need(8); long v = BitConverter.ToInt64(m, pos); pos += 8; return v; }
         public ulong ULong() { Need(8); ulong v = BitConverter.ToUInt64(m, pos); pos += 8; return v; }
         public byte[] Bytes(int n) { Need(n); var b = new byte[n]; Buffer.BlockCopy(m, pos, b, 0, n); pos += n; return b; }
         public string Ucs2(int chars) => Encoding.Unicode.GetString(Bytes(chars * 2));
         public string BVarChar() => Ucs2(Byte());
-        public string USVarChar() => Ucs2(UShort());
 
         private static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
 
@@ -482,29 +446,16 @@ namespace SqlServerStandIn.Tds
         {
             var p = new ParamValue();
             p.Name = BVarChar().ToLowerInvariant();
-            byte status = Byte();
-            p.Output = (status & 0x01) != 0;
+            Byte(); // status
             byte tt = Byte();
             switch (tt)
             {
-                case 0x1F: p.Type = new SqlType(TKind.Int); p.Value = null; break; // NULLTYPE
-                case 0x30: p.Type = new SqlType(TKind.TinyInt); p.Value = (long)Byte(); break;
-                case 0x34: p.Type = new SqlType(TKind.SmallInt); p.Value = (long)(short)UShort(); break;
-                case 0x38: p.Type = new SqlType(TKind.Int); p.Value = (long)Int(); break;
-                case 0x7F: p.Type = new SqlType(TKind.BigInt); p.Value = Long(); break;
-                case 0x32: p.Type = new SqlType(TKind.Bit); p.Value = Byte() != 0; break;
-                case 0x3B: p.Type = new SqlType(TKind.Real); p.Value = (double)BitConverter.ToSingle(Bytes(4), 0); break;
-                case 0x3E: p.Type = new SqlType(TKind.Float); p.Value = BitConverter.ToDouble(Bytes(8), 0); break;
-                case 0x3C: p.Type = new SqlType(TKind.Money); p.Value = Money(8); break;
-                case 0x7A: p.Type = new SqlType(TKind.SmallMoney); p.Value = Money(4); break;
-                case 0x3D: p.Type = new SqlType(TKind.DateTime); p.Value = DateTimeValue(8); break;
-                case 0x3A: p.Type = new SqlType(TKind.SmallDateTime); p.Value = DateTimeValue(4); break;
-                case 0x26: // INTN
+                case 0x26: // INTN (int)
                     {
-                        int max = Byte();
-                        p.Type = new SqlType(max == 1 ? TKind.TinyInt : max == 2 ? TKind.SmallInt : max == 8 ? TKind.BigInt : TKind.Int);
+                        Byte();
+                        p.Type = new SqlType(TKind.Int);
                         int len = Byte();
-                        p.Value = len == 0 ? null : len == 1 ? (object)(long)Byte() : len == 2 ? (long)(short)UShort() : len == 4 ? (long)Int() : (object)Long();
+                        p.Value = len == 0 ? null : (object)(long)Int();
                         break;
                     }
                 case 0x68: // BITN
@@ -515,132 +466,36 @@ namespace SqlServerStandIn.Tds
                         p.Value = len == 0 ? null : (object)(Byte() != 0);
                         break;
                     }
-                case 0x6D: // FLTN
-                    {
-                        int max = Byte();
-                        p.Type = new SqlType(max == 4 ? TKind.Real : TKind.Float);
-                        int len = Byte();
-                        p.Value = len == 0 ? null : len == 4 ? (object)(double)BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
-                        break;
-                    }
-                case 0x6E: // MONEYN
-                    {
-                        int max = Byte();
-                        p.Type = new SqlType(max == 4 ? TKind.SmallMoney : TKind.Money);
-                        int len = Byte();
-                        p.Value = len == 0 ? null : (object)Money(len);
-                        break;
-                    }
-                case 0x6F: // DATETIMN
-                    {
-                        int max = Byte();
-                        p.Type = new SqlType(max == 4 ? TKind.SmallDateTime : TKind.DateTime);
-                        int len = Byte();
-                        p.Value = len == 0 ? null : (object)DateTimeValue(len);
-                        break;
-                    }
-                case 0x6A:
-                case 0x6C:
-                case 0x37:
-                case 0x3F: // DECIMALN / NUMERICN
+                case 0x6E: // MONEYN (money)
                     {
                         Byte();
-                        byte prec = Byte(), scale = Byte();
-                        p.Type = new SqlType(TKind.Decimal, 0, prec, scale);
+                        p.Type = new SqlType(TKind.Money);
                         int len = Byte();
-                        if (len == 0) p.Value = null;
-                        else
-                        {
-                            bool positive = Byte() == 1;
-                            var mag = Bytes(len - 1);
-                            var big = new BigInteger(mag, isUnsigned: true, isBigEndian: false);
-                            decimal d = (decimal)big;
-                            for (int i = 0; i < scale; i++) d /= 10m;
-                            p.Value = positive ? d : -d;
-                        }
+                        p.Value = len == 0 ? null : (object)Money();
                         break;
                     }
-                case 0x24: // GUID
+                case 0x6F: // DATETIMN (datetime)
                     {
                         Byte();
-                        p.Type = new SqlType(TKind.UniqueIdentifier);
+                        p.Type = new SqlType(TKind.DateTime);
                         int len = Byte();
-                        p.Value = len == 0 ? null : (object)new Guid(Bytes(16));
-                        break;
-                    }
-                case 0x28: // DATE
-                    {
-                        p.Type = new SqlType(TKind.Date);
-                        int len = Byte();
-                        p.Value = len == 0 ? null : (object)Date3();
-                        break;
-                    }
-                case 0x29:
-                case 0x2A:
-                case 0x2B: // TIME, DATETIME2, DATETIMEOFFSET
-                    {
-                        byte scale = Byte();
-                        p.Type = new SqlType(tt == 0x29 ? TKind.Time : tt == 0x2A ? TKind.DateTime2 : TKind.DateTimeOffset, 0, 0, scale);
-                        int len = Byte();
-                        if (len == 0) { p.Value = null; break; }
-                        int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
-                        var tb = Bytes(tl);
-                        long units = 0;
-                        for (int i = tl - 1; i >= 0; i--) units = (units << 8) | tb[i];
-                        for (int i = scale; i < 7; i++) units *= 10;
-                        var time = new TimeSpan(units);
-                        if (tt == 0x29) p.Value = time;
-                        else if (tt == 0x2A) p.Value = Date3() + time;
-                        else
-                        {
-                            var utc = Date3() + time;
-                            int offMin = (short)UShort();
-                            p.Value = new DateTimeOffset(utc.AddMinutes(offMin).Ticks, TimeSpan.FromMinutes(offMin));
-                        }
+                        p.Value = len == 0 ? null : (object)DateTimeValue();
                         break;
                     }
                 case 0xA7:
-                case 0xAF:
-                case 0xE7:
-                case 0xEF: // BIGVARCHR, BIGCHAR, NVARCHAR, NCHAR
+                case 0xE7: // BIGVARCHR, NVARCHAR
                     {
                         int max = UShort();
-                        var coll = Bytes(5);
-                        bool unicode = tt == 0xE7 || tt == 0xEF;
-                        var kind = tt == 0xA7 ? TKind.VarChar : tt == 0xAF ? TKind.Char : tt == 0xE7 ? TKind.NVarChar : TKind.NChar;
-                        p.Type = new SqlType(kind, max == 0xFFFF ? -1 : unicode ? max / 2 : max);
-                        byte[] data = max == 0xFFFF ? Plp() : ShortData();
-                        p.Value = data == null ? null : unicode ? Encoding.Unicode.GetString(data) : ServerInfo.EncodingOf(coll).GetString(data);
+                        Bytes(5); // collation: the server's own
+                        bool unicode = tt == 0xE7;
+                        p.Type = new SqlType(unicode ? TKind.NVarChar : TKind.VarChar, unicode ? max / 2 : max);
+                        byte[] data = ShortData();
+                        p.Value = data == null ? null : unicode ? Encoding.Unicode.GetString(data) : ServerInfo.Ansi.GetString(data);
                         break;
                     }
-                case 0xA5:
-                case 0xAD: // BIGVARBIN, BIGBINARY
+                case 0xF1: // XML, without a schema collection
                     {
-                        int max = UShort();
-                        p.Type = new SqlType(tt == 0xA5 ? TKind.VarBinary : TKind.Binary, max == 0xFFFF ? -1 : max);
-                        p.Value = max == 0xFFFF ? Plp() : ShortData();
-                        break;
-                    }
-                case 0x23:
-                case 0x63:
-                case 0x22: // TEXT, NTEXT, IMAGE
-                    {
-                        Int();
-                        byte[] coll = tt != 0x22 ? Bytes(5) : null;
-                        p.Type = new SqlType(tt == 0x23 ? TKind.Text : tt == 0x63 ? TKind.NText : TKind.Image, -1);
-                        int len = Int();
-                        byte[] data = len < 0 ? null : Bytes(len);
-                        p.Value = data == null ? null : tt == 0x63 ? Encoding.Unicode.GetString(data) : tt == 0x23 ? ServerInfo.EncodingOf(coll).GetString(data) : (object)data;
-                        break;
-                    }
-                case 0xF1: // XML
-                    {
-                        if (Byte() != 0)
-                        {
-                            BVarChar();
-                            BVarChar();
-                            USVarChar();
-                        }
+                        Byte();
                         p.Type = new SqlType(TKind.Xml, -1);
                         var data = Plp();
                         if (data == null) p.Value = null;
@@ -680,36 +535,18 @@ namespace SqlServerStandIn.Tds
             return ms.ToArray();
         }
 
-        private decimal Money(int len)
+        private decimal Money()
         {
-            long v;
-            if (len == 4) v = Int();
-            else
-            {
-                long high = Int();
-                uint low = UInt();
-                v = (high << 32) | low;
-            }
-            return v / 10000m;
+            long high = Int();
+            uint low = UInt();
+            return ((high << 32) | low) / 10000m;
         }
 
-        private DateTime DateTimeValue(int len)
+        private DateTime DateTimeValue()
         {
-            if (len == 4)
-            {
-                int days = UShort(), minutes = UShort();
-                return Base1900.AddDays(days).AddMinutes(minutes);
-            }
             int d = Int();
             uint ticks300 = UInt();
             return SqlType.FromDateTimeParts(Base1900.AddDays(d), ticks300);
-        }
-
-        private DateTime Date3()
-        {
-            var b = Bytes(3);
-            int days = b[0] | (b[1] << 8) | (b[2] << 16);
-            return DateTime.MinValue.AddDays(days);
         }
     }
 }
