@@ -51,12 +51,10 @@ namespace InsERT
 
         public Okno Okno { get; private set; }
 
-        public bool Zakonczony { get; private set; }
-
+        /// <summary>Ends Subiekt: its window closes.</summary>
         public void Zakoncz()
         {
             Okno.Widoczne = false;
-            Zakonczony = true;
         }
     }
 

@@ -161,12 +161,6 @@ namespace Telerik.WinControls.UI
             set { CheckState = value == ToggleState.On ? CheckState.Checked : value == ToggleState.Indeterminate ? CheckState.Indeterminate : CheckState.Unchecked; }
         }
 
-        public bool IsChecked
-        {
-            get { return Checked; }
-            set { Checked = value; }
-        }
-
         private ToggleState raisedState;
 
         /// <summary>Raised on every change of the state, by the user or by the code.</summary>
@@ -242,11 +236,6 @@ namespace Telerik.WinControls.UI
 
     public class RadPageView : TabControl, ISupportInitialize
     {
-        public TabPageCollection Pages
-        {
-            get { return TabPages; }
-        }
-
         public RadPageViewPage SelectedPage
         {
             get { return SelectedTab as RadPageViewPage; }
@@ -385,8 +374,6 @@ namespace Telerik.WinControls.UI
 
     public class RadListDataItem
     {
-        public RadListDataItem() { }
-
         public RadListDataItem(string text) { Text = text; }
 
         public RadListDataItem(string text, object value) : this(text) { Value = value; }
@@ -409,11 +396,6 @@ namespace Telerik.WinControls.UI
         internal RadListDataItemCollection(ComboBox.ObjectCollection target)
         {
             this.target = target;
-        }
-
-        public void Add(string text)
-        {
-            Add(new RadListDataItem(text));
         }
 
         protected override void InsertItem(int index, RadListDataItem item)

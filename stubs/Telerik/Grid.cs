@@ -158,16 +158,6 @@ namespace Telerik.WinControls.UI
             this.grid = grid;
         }
 
-        public int Count
-        {
-            get { return grid.Columns.Count; }
-        }
-
-        public GridViewDataColumn this[string name]
-        {
-            get { return (GridViewDataColumn)grid.Columns[name]; }
-        }
-
         public void Add(GridViewDataColumn column)
         {
             grid.Columns.Add(column);
@@ -258,11 +248,6 @@ namespace Telerik.WinControls.UI
         {
             get { return new GridViewCellInfo(row.Cells[name]); }
         }
-
-        public GridViewCellInfo this[int index]
-        {
-            get { return new GridViewCellInfo(row.Cells[index]); }
-        }
     }
 
     public class GridViewRowInfo
@@ -276,11 +261,6 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewCellInfoCollection Cells { get; private set; }
-
-        public object DataBoundItem
-        {
-            get { return row.DataBoundItem; }
-        }
 
         public bool IsSelected
         {

@@ -12,8 +12,6 @@ namespace Telerik.WinControls.UI
 {
     public class RadTreeNode : TreeNode
     {
-        public RadTreeNode() { }
-
         public RadTreeNode(string text, object value) : base(text)
         {
             Value = value;
