@@ -8,7 +8,7 @@ namespace i_MonitAllegroGT.Tests
     /// <summary>AllegroApi and Allegro against the WebAPI stand-in (its sample data) and the SQL Server stand-in.</summary>
     public class AllegroTests
     {
-        public static void Zaloguj()
+        private static void Zaloguj()
         {
             AllegroApi.doLogin("sprzedawca_testowy", "Haslo.123", "klucz-testowy-0001", 1);
         }
