@@ -338,7 +338,7 @@ namespace Telerik.WinControls.UI
         }
 
         // One row holding the values of the row being formatted, for the formatting expressions;
-        // built again when the columns or the data change.
+        // built again when the columns change.
         private DataTable formattingRow;
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
@@ -351,12 +351,6 @@ namespace Telerik.WinControls.UI
         {
             formattingRow = null;
             base.OnColumnRemoved(e);
-        }
-
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            formattingRow = null;
-            base.OnDataBindingComplete(e);
         }
 
         /// <summary>
