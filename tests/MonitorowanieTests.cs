@@ -199,6 +199,10 @@ namespace i_MonitAllegroGT.Tests
                 wyniki.Show();
                 var siatka = Pomoc.Pole<RadGridView>(Pomoc.Pole<ctrWynikiMonitorowania>(wyniki, "ctrWynikiMonitorowania1"), "gvDane");
                 Assert.Equal(3, siatka.Rows.Count);
+                // A double click on a column header opens no auction.
+                var naglowek = siatka.GetCellDisplayRectangle(((System.Windows.Forms.DataGridView)siatka).Columns["NrAukcji"].Index, -1, false);
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(siatka, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 2, naglowek.X + 5, naglowek.Y + 5, 0) });
                 foreach (var wiersz in siatka.Rows)
                     wiersz.IsSelected = (string)wiersz.Cells["NrAukcji"].Value != "7100000001";
 

@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using i_Allegro.pl.allegro.webapi;
 
@@ -31,11 +32,11 @@ namespace i_Allegro
                     var cena2 = cena.ToFilterOptionsType();
                     // A "less than" filter has a minimum of "0", so its maximum is taken as the
                     // reference price; otherwise the minimum is. With a fixed value of 150 and
-                    // "less than", the range is "0".."150" and cena3 is 150. Dots become commas
-                    // before Convert.ToDecimal, which parses using the current culture.
-                    var cena3 = Convert.ToDecimal(cena2.filterValueRange.rangeValueMin.Replace(".", ",")) == 0
-                                    ? Convert.ToDecimal(cena2.filterValueRange.rangeValueMax.Replace(".", ","))
-                                    : Convert.ToDecimal(cena2.filterValueRange.rangeValueMin.Replace(".", ","));
+                    // "less than", the range is "0".."150" and cena3 is 150. The values carry a
+                    // decimal dot, so they are parsed with the invariant culture.
+                    var cena3 = Convert.ToDecimal(cena2.filterValueRange.rangeValueMin, CultureInfo.InvariantCulture) == 0
+                                    ? Convert.ToDecimal(cena2.filterValueRange.rangeValueMax, CultureInfo.InvariantCulture)
+                                    : Convert.ToDecimal(cena2.filterValueRange.rangeValueMin, CultureInfo.InvariantCulture);
 
                     filtry.Add(filtrCeny(sCS, monit.c_dynamiczna, monit.c_mniejsze, monit.c_wartosc, monit.id_cennika, monit.tw_Id, monit.c_netto, monit.c_procent));
                     if (!string.IsNullOrEmpty(monit.kstrgorie))

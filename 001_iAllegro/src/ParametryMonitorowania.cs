@@ -107,17 +107,21 @@ namespace i_Allegro
             {
                 using (DataBDDataContext dataBdDataContext = new DataBDDataContext(this.sConStr))
                 {
+                    // Both submits run in one transaction, committed after the insert.
+                    dataBdDataContext.Connection.Open();
+                    dataBdDataContext.Transaction = dataBdDataContext.Connection.BeginTransaction();
                     // An id_monitorowania of zero or less is treated as new, so nothing is deleted
                     // first.
                     if (monitorowane.id_monitorowania > 0)
                     {
-                        // The old row is deleted and submitted on its own, before the insert. If
-                        // the insert then fails, the earlier row stays deleted.
+                        // The old row is deleted and submitted before the insert. If the insert
+                        // then fails, the transaction is not committed and the row stays.
                         dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.DeleteAllOnSubmit<__i_sys_Allegro_TowaryMonitorowane>(((IQueryable<__i_sys_Allegro_TowaryMonitorowane>)dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes).Where<__i_sys_Allegro_TowaryMonitorowane>((System.Linq.Expressions.Expression<Func<__i_sys_Allegro_TowaryMonitorowane, bool>>)(z => z.id_monitorowania == monitorowane.id_monitorowania)));
                         dataBdDataContext.SubmitChanges();
                     }
                     dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.InsertOnSubmit(monitorowane);
                     dataBdDataContext.SubmitChanges();
+                    dataBdDataContext.Transaction.Commit();
                 }
                 // The dialog closes only after both submits succeed. Exceptions from saving are
                 // not caught in this handler.

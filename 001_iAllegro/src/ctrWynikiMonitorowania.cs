@@ -78,7 +78,7 @@ namespace i_Allegro
 
             if (z != null)
             {
-                string s = z.Cells["NrAukcji"].Value.ToString();
+                string s = Convert.ToString(z.Cells["NrAukcji"].Value);
               
                 if (!string.IsNullOrEmpty(s))
                 {

@@ -323,6 +323,9 @@ namespace i_MonitAllegroGT
                 // non-empty. Clearing it keeps a previous operator from carrying into the next
                 // launch.
                 _gt.Operator = "";
+                // The flag is cleared before UstawKontrolki so that it sees the disconnected
+                // state.
+                _isConnected = false;
                 UstawKontrolki();
             }
             catch { }

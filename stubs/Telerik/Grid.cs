@@ -229,7 +229,7 @@ namespace Telerik.WinControls.UI
 
         public object Value
         {
-            get { return cell.Value; }
+            get { return cell == null ? null : cell.Value; }
             set { cell.Value = value; }
         }
     }
@@ -246,7 +246,7 @@ namespace Telerik.WinControls.UI
         /// <summary>The cell of the column of that name.</summary>
         public GridViewCellInfo this[string name]
         {
-            get { return new GridViewCellInfo(row.Cells[name]); }
+            get { return new GridViewCellInfo(row == null ? null : row.Cells[name]); }
         }
     }
 
@@ -326,7 +326,7 @@ namespace Telerik.WinControls.UI
 
         public bool EnableHotTracking { get; set; }
 
-        /// <summary>Raised with the row of the cell that was double-clicked.</summary>
+        /// <summary>Raised with the row of the cell that was double-clicked (a header's row holds no values).</summary>
         public new event GridViewCellEventHandler CellDoubleClick;
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
@@ -335,6 +335,15 @@ namespace Telerik.WinControls.UI
             if (CellDoubleClick != null && e.RowIndex >= 0)
                 CellDoubleClick(this, new GridViewCellEventArgs(new GridViewRowInfo(base.Rows[e.RowIndex]),
                                                                 e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex] as GridViewDataColumn : null));
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            // Telerik's grid reports a double click on a column header as a cell double click too.
+            HitTestInfo traf = HitTest(e.X, e.Y);
+            if (CellDoubleClick != null && traf.Type == DataGridViewHitTestType.ColumnHeader)
+                CellDoubleClick(this, new GridViewCellEventArgs(new GridViewRowInfo(null), base.Columns[traf.ColumnIndex] as GridViewDataColumn));
         }
 
         // One row holding the values of the row being formatted, for the formatting expressions;
