@@ -7,57 +7,57 @@ namespace i_Allegro.pl.allegro.webapi {
     
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private doGetPostBuyFormsIdsCompletedEventHandler fm;
+        private doGetPostBuyFormsIdsCompletedEventHandler doGetPostBuyFormsIdsCompletedHandler;
         
-        private doGetPostBuyItemInfoCompletedEventHandler fn;
+        private doGetPostBuyItemInfoCompletedEventHandler doGetPostBuyItemInfoCompletedHandler;
         
-        private doGetRefundsDealsCompletedEventHandler fo;
+        private doGetRefundsDealsCompletedEventHandler doGetRefundsDealsCompletedHandler;
         
-        private doGetRefundsListCompletedEventHandler fp;
+        private doGetRefundsListCompletedEventHandler doGetRefundsListCompletedHandler;
         
-        private doGetRefundsReasonsCompletedEventHandler fq;
+        private doGetRefundsReasonsCompletedEventHandler doGetRefundsReasonsCompletedHandler;
         
-        private doGetRelatedItemsCompletedEventHandler fr;
+        private doGetRelatedItemsCompletedEventHandler doGetRelatedItemsCompletedHandler;
         
-        private doGetSellFormAttribsCompletedEventHandler fs;
+        private doGetSellFormAttribsCompletedEventHandler doGetSellFormAttribsCompletedHandler;
         
-        private doGetSellFormFieldsCompletedEventHandler ft;
+        private doGetSellFormFieldsCompletedEventHandler doGetSellFormFieldsCompletedHandler;
         
-        private doGetSellFormFieldsExtCompletedEventHandler fu;
+        private doGetSellFormFieldsExtCompletedEventHandler doGetSellFormFieldsExtCompletedHandler;
         
-        private doGetSellFormFieldsExtLimitCompletedEventHandler fv;
+        private doGetSellFormFieldsExtLimitCompletedEventHandler doGetSellFormFieldsExtLimitCompletedHandler;
         
-        private doGetSellFormFieldsForCategoryCompletedEventHandler fw;
+        private doGetSellFormFieldsForCategoryCompletedEventHandler doGetSellFormFieldsForCategoryCompletedHandler;
         
-        private doGetSellFormFieldsLimitCompletedEventHandler fx;
+        private doGetSellFormFieldsLimitCompletedEventHandler doGetSellFormFieldsLimitCompletedHandler;
         
-        private doGetSellRatingReasonsCompletedEventHandler fy;
+        private doGetSellRatingReasonsCompletedEventHandler doGetSellRatingReasonsCompletedHandler;
         
-        private doGetSessionHandleForWidgetCompletedEventHandler fz;
+        private doGetSessionHandleForWidgetCompletedEventHandler doGetSessionHandleForWidgetCompletedHandler;
         
-        private doGetShipmentDataCompletedEventHandler ga;
+        private doGetShipmentDataCompletedEventHandler doGetShipmentDataCompletedHandler;
         
-        private doGetShipmentDataForRelatedItemsCompletedEventHandler gb;
+        private doGetShipmentDataForRelatedItemsCompletedEventHandler doGetShipmentDataForRelatedItemsCompletedHandler;
         
-        private doGetShipmentPriceTypesCompletedEventHandler gc;
+        private doGetShipmentPriceTypesCompletedEventHandler doGetShipmentPriceTypesCompletedHandler;
         
-        private doGetShopsTagsCompletedEventHandler gd;
+        private doGetShopsTagsCompletedEventHandler doGetShopsTagsCompletedHandler;
         
-        private doGetSiteJournalCompletedEventHandler ge;
+        private doGetSiteJournalCompletedEventHandler doGetSiteJournalCompletedHandler;
         
-        private doGetSiteJournalDealsCompletedEventHandler gf;
+        private doGetSiteJournalDealsCompletedEventHandler doGetSiteJournalDealsCompletedHandler;
         
-        private doGetSiteJournalDealsInfoCompletedEventHandler gg;
+        private doGetSiteJournalDealsInfoCompletedEventHandler doGetSiteJournalDealsInfoCompletedHandler;
         
-        private doGetSiteJournalInfoCompletedEventHandler gh;
+        private doGetSiteJournalInfoCompletedEventHandler doGetSiteJournalInfoCompletedHandler;
         
-        private doGetStatesInfoCompletedEventHandler gi;
+        private doGetStatesInfoCompletedEventHandler doGetStatesInfoCompletedHandler;
         
-        private doGetSystemTimeCompletedEventHandler gj;
+        private doGetSystemTimeCompletedEventHandler doGetSystemTimeCompletedHandler;
         
-        private doGetTransactionsIDsCompletedEventHandler gk;
+        private doGetTransactionsIDsCompletedEventHandler doGetTransactionsIDsCompletedHandler;
         
-        private doGetUserIDCompletedEventHandler gl;
+        private doGetUserIDCompletedEventHandler doGetUserIDCompletedHandler;
 
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace i_Allegro.pl.allegro.webapi {
                 doGetPostBuyFormsIdsCompletedEventHandler handler;
                 // Take a snapshot of the current list. It may be null when nobody has subscribed
                 // yet, and Delegate.Combine accepts a null first argument.
-                doGetPostBuyFormsIdsCompletedEventHandler tmp = this.fm;
+                doGetPostBuyFormsIdsCompletedEventHandler tmp = this.doGetPostBuyFormsIdsCompletedHandler;
                 do {
                     handler = tmp;
                     // Delegates are immutable, so Combine builds a new invocation list and leaves
@@ -81,7 +81,7 @@ namespace i_Allegro.pl.allegro.webapi {
                     // CompareExchange returns what it found there. If another thread changed the
                     // field in between, that value differs, the loop retries on it, and the other
                     // thread's change is kept.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fm, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetPostBuyFormsIdsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -89,7 +89,7 @@ namespace i_Allegro.pl.allegro.webapi {
             // cannot drop the other thread's handler.
             remove {
                 doGetPostBuyFormsIdsCompletedEventHandler handler;
-                doGetPostBuyFormsIdsCompletedEventHandler tmp = this.fm;
+                doGetPostBuyFormsIdsCompletedEventHandler tmp = this.doGetPostBuyFormsIdsCompletedHandler;
                 do {
                     handler = tmp;
                     // Remove drops only the last occurrence of value. Example: if A was added
@@ -100,7 +100,7 @@ namespace i_Allegro.pl.allegro.webapi {
                     // The loop ends only when the swap succeeded against the snapshot it was
                     // computed from. Under contention each pass rereads the latest list instead of
                     // overwriting it.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fm, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetPostBuyFormsIdsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -116,25 +116,25 @@ namespace i_Allegro.pl.allegro.webapi {
                 doGetPostBuyItemInfoCompletedEventHandler handler;
                 // The snapshot may be null before the first subscription. That is the normal empty
                 // state, not an error.
-                doGetPostBuyItemInfoCompletedEventHandler tmp = this.fn;
+                doGetPostBuyItemInfoCompletedEventHandler tmp = this.doGetPostBuyItemInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetPostBuyItemInfoCompletedEventHandler newValue = ((doGetPostBuyItemInfoCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Retry until no other thread has replaced the list between the read and the
                     // swap.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fn, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetPostBuyItemInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetPostBuyItemInfoCompletedEventHandler handler;
-                doGetPostBuyItemInfoCompletedEventHandler tmp = this.fn;
+                doGetPostBuyItemInfoCompletedEventHandler tmp = this.doGetPostBuyItemInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetPostBuyItemInfoCompletedEventHandler newValue = ((doGetPostBuyItemInfoCompletedEventHandler)(System.Delegate.Remove(handler, value)));
                     // A handler that was never subscribed leaves the list as it was. No exception
                     // is raised.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fn, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetPostBuyItemInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -147,25 +147,25 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetRefundsDealsCompletedEventHandler doGetRefundsDealsCompleted {
             add {
                 doGetRefundsDealsCompletedEventHandler handler;
-                doGetRefundsDealsCompletedEventHandler tmp = this.fo;
+                doGetRefundsDealsCompletedEventHandler tmp = this.doGetRefundsDealsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsDealsCompletedEventHandler newValue = ((doGetRefundsDealsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The reference comparison decides success. Equal lists built separately would
                     // still count as a change and force another pass, which is harmless.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fo, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsDealsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetRefundsDealsCompletedEventHandler handler;
-                doGetRefundsDealsCompletedEventHandler tmp = this.fo;
+                doGetRefundsDealsCompletedEventHandler tmp = this.doGetRefundsDealsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsDealsCompletedEventHandler newValue = ((doGetRefundsDealsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
                     // After the last handler is removed the field is null, so the raising side has
                     // to treat null as "no subscribers".
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fo, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsDealsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -178,23 +178,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetRefundsListCompletedEventHandler doGetRefundsListCompleted {
             add {
                 doGetRefundsListCompletedEventHandler handler;
-                doGetRefundsListCompletedEventHandler tmp = this.fp;
+                doGetRefundsListCompletedEventHandler tmp = this.doGetRefundsListCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsListCompletedEventHandler newValue = ((doGetRefundsListCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The snapshot passed as the comparand is also the value the new list was
                     // built from, which is what makes the retry check correct.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fp, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsListCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetRefundsListCompletedEventHandler handler;
-                doGetRefundsListCompletedEventHandler tmp = this.fp;
+                doGetRefundsListCompletedEventHandler tmp = this.doGetRefundsListCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsListCompletedEventHandler newValue = ((doGetRefundsListCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fp, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsListCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -207,23 +207,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetRefundsReasonsCompletedEventHandler doGetRefundsReasonsCompleted {
             add {
                 doGetRefundsReasonsCompletedEventHandler handler;
-                doGetRefundsReasonsCompletedEventHandler tmp = this.fq;
+                doGetRefundsReasonsCompletedEventHandler tmp = this.doGetRefundsReasonsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsReasonsCompletedEventHandler newValue = ((doGetRefundsReasonsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Only the reference is swapped. Handlers already running from an older list
                     // keep using that list.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fq, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsReasonsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetRefundsReasonsCompletedEventHandler handler;
-                doGetRefundsReasonsCompletedEventHandler tmp = this.fq;
+                doGetRefundsReasonsCompletedEventHandler tmp = this.doGetRefundsReasonsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRefundsReasonsCompletedEventHandler newValue = ((doGetRefundsReasonsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fq, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRefundsReasonsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -235,25 +235,25 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetRelatedItemsCompletedEventHandler doGetRelatedItemsCompleted {
             add {
                 doGetRelatedItemsCompletedEventHandler handler;
-                doGetRelatedItemsCompletedEventHandler tmp = this.fr;
+                doGetRelatedItemsCompletedEventHandler tmp = this.doGetRelatedItemsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRelatedItemsCompletedEventHandler newValue = ((doGetRelatedItemsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // If this swap fails, the loop runs again with the value CompareExchange
                     // returned, so the field is read only once per attempt.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fr, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRelatedItemsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetRelatedItemsCompletedEventHandler handler;
-                doGetRelatedItemsCompletedEventHandler tmp = this.fr;
+                doGetRelatedItemsCompletedEventHandler tmp = this.doGetRelatedItemsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetRelatedItemsCompletedEventHandler newValue = ((doGetRelatedItemsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
                     // Removal also retries, so concurrent unsubscribes from different threads each
                     // take effect.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fr, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetRelatedItemsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -266,23 +266,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormAttribsCompletedEventHandler doGetSellFormAttribsCompleted {
             add {
                 doGetSellFormAttribsCompletedEventHandler handler;
-                doGetSellFormAttribsCompletedEventHandler tmp = this.fs;
+                doGetSellFormAttribsCompletedEventHandler tmp = this.doGetSellFormAttribsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormAttribsCompletedEventHandler newValue = ((doGetSellFormAttribsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Publishing a freshly built delegate keeps readers from ever seeing a
                     // half-updated list.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fs, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormAttribsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormAttribsCompletedEventHandler handler;
-                doGetSellFormAttribsCompletedEventHandler tmp = this.fs;
+                doGetSellFormAttribsCompletedEventHandler tmp = this.doGetSellFormAttribsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormAttribsCompletedEventHandler newValue = ((doGetSellFormAttribsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fs, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormAttribsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -295,23 +295,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormFieldsCompletedEventHandler doGetSellFormFieldsCompleted {
             add {
                 doGetSellFormFieldsCompletedEventHandler handler;
-                doGetSellFormFieldsCompletedEventHandler tmp = this.ft;
+                doGetSellFormFieldsCompletedEventHandler tmp = this.doGetSellFormFieldsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsCompletedEventHandler newValue = ((doGetSellFormFieldsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The swap must target this event's own field. Sharing a field with a
                     // neighbouring event would deliver the wrong result type to handlers.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ft, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormFieldsCompletedEventHandler handler;
-                doGetSellFormFieldsCompletedEventHandler tmp = this.ft;
+                doGetSellFormFieldsCompletedEventHandler tmp = this.doGetSellFormFieldsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsCompletedEventHandler newValue = ((doGetSellFormFieldsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ft, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -323,22 +323,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormFieldsExtCompletedEventHandler doGetSellFormFieldsExtCompleted {
             add {
                 doGetSellFormFieldsExtCompletedEventHandler handler;
-                doGetSellFormFieldsExtCompletedEventHandler tmp = this.fu;
+                doGetSellFormFieldsExtCompletedEventHandler tmp = this.doGetSellFormFieldsExtCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsExtCompletedEventHandler newValue = ((doGetSellFormFieldsExtCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Retry on conflict. With no contention the body runs exactly once.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fu, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsExtCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormFieldsExtCompletedEventHandler handler;
-                doGetSellFormFieldsExtCompletedEventHandler tmp = this.fu;
+                doGetSellFormFieldsExtCompletedEventHandler tmp = this.doGetSellFormFieldsExtCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsExtCompletedEventHandler newValue = ((doGetSellFormFieldsExtCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fu, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsExtCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -350,22 +350,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormFieldsExtLimitCompletedEventHandler doGetSellFormFieldsExtLimitCompleted {
             add {
                 doGetSellFormFieldsExtLimitCompletedEventHandler handler;
-                doGetSellFormFieldsExtLimitCompletedEventHandler tmp = this.fv;
+                doGetSellFormFieldsExtLimitCompletedEventHandler tmp = this.doGetSellFormFieldsExtLimitCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsExtLimitCompletedEventHandler newValue = ((doGetSellFormFieldsExtLimitCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // A lost race costs one more Combine and swap. No handler is dropped.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fv, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsExtLimitCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormFieldsExtLimitCompletedEventHandler handler;
-                doGetSellFormFieldsExtLimitCompletedEventHandler tmp = this.fv;
+                doGetSellFormFieldsExtLimitCompletedEventHandler tmp = this.doGetSellFormFieldsExtLimitCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsExtLimitCompletedEventHandler newValue = ((doGetSellFormFieldsExtLimitCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fv, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsExtLimitCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -377,22 +377,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormFieldsForCategoryCompletedEventHandler doGetSellFormFieldsForCategoryCompleted {
             add {
                 doGetSellFormFieldsForCategoryCompletedEventHandler handler;
-                doGetSellFormFieldsForCategoryCompletedEventHandler tmp = this.fw;
+                doGetSellFormFieldsForCategoryCompletedEventHandler tmp = this.doGetSellFormFieldsForCategoryCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsForCategoryCompletedEventHandler newValue = ((doGetSellFormFieldsForCategoryCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Null snapshot plus value gives a list holding just value.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fw, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsForCategoryCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormFieldsForCategoryCompletedEventHandler handler;
-                doGetSellFormFieldsForCategoryCompletedEventHandler tmp = this.fw;
+                doGetSellFormFieldsForCategoryCompletedEventHandler tmp = this.doGetSellFormFieldsForCategoryCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsForCategoryCompletedEventHandler newValue = ((doGetSellFormFieldsForCategoryCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fw, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsForCategoryCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -404,22 +404,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellFormFieldsLimitCompletedEventHandler doGetSellFormFieldsLimitCompleted {
             add {
                 doGetSellFormFieldsLimitCompletedEventHandler handler;
-                doGetSellFormFieldsLimitCompletedEventHandler tmp = this.fx;
+                doGetSellFormFieldsLimitCompletedEventHandler tmp = this.doGetSellFormFieldsLimitCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsLimitCompletedEventHandler newValue = ((doGetSellFormFieldsLimitCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Same compare-and-swap publication as the other events.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fx, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsLimitCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellFormFieldsLimitCompletedEventHandler handler;
-                doGetSellFormFieldsLimitCompletedEventHandler tmp = this.fx;
+                doGetSellFormFieldsLimitCompletedEventHandler tmp = this.doGetSellFormFieldsLimitCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellFormFieldsLimitCompletedEventHandler newValue = ((doGetSellFormFieldsLimitCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fx, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellFormFieldsLimitCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -431,23 +431,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSellRatingReasonsCompletedEventHandler doGetSellRatingReasonsCompleted {
             add {
                 doGetSellRatingReasonsCompletedEventHandler handler;
-                doGetSellRatingReasonsCompletedEventHandler tmp = this.fy;
+                doGetSellRatingReasonsCompletedEventHandler tmp = this.doGetSellRatingReasonsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellRatingReasonsCompletedEventHandler newValue = ((doGetSellRatingReasonsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The delegate returned by Combine is cast back to the event's own type. This
                     // holds because both operands are of that type.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fy, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellRatingReasonsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSellRatingReasonsCompletedEventHandler handler;
-                doGetSellRatingReasonsCompletedEventHandler tmp = this.fy;
+                doGetSellRatingReasonsCompletedEventHandler tmp = this.doGetSellRatingReasonsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSellRatingReasonsCompletedEventHandler newValue = ((doGetSellRatingReasonsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fy, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSellRatingReasonsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -460,22 +460,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSessionHandleForWidgetCompletedEventHandler doGetSessionHandleForWidgetCompleted {
             add {
                 doGetSessionHandleForWidgetCompletedEventHandler handler;
-                doGetSessionHandleForWidgetCompletedEventHandler tmp = this.fz;
+                doGetSessionHandleForWidgetCompletedEventHandler tmp = this.doGetSessionHandleForWidgetCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSessionHandleForWidgetCompletedEventHandler newValue = ((doGetSessionHandleForWidgetCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Retry until the stored list is the one this attempt built.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fz, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSessionHandleForWidgetCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSessionHandleForWidgetCompletedEventHandler handler;
-                doGetSessionHandleForWidgetCompletedEventHandler tmp = this.fz;
+                doGetSessionHandleForWidgetCompletedEventHandler tmp = this.doGetSessionHandleForWidgetCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSessionHandleForWidgetCompletedEventHandler newValue = ((doGetSessionHandleForWidgetCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.fz, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSessionHandleForWidgetCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -487,23 +487,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetShipmentDataCompletedEventHandler doGetShipmentDataCompleted {
             add {
                 doGetShipmentDataCompletedEventHandler handler;
-                doGetShipmentDataCompletedEventHandler tmp = this.ga;
+                doGetShipmentDataCompletedEventHandler tmp = this.doGetShipmentDataCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentDataCompletedEventHandler newValue = ((doGetShipmentDataCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The field is read only through this swap, so a concurrent add cannot be lost
                     // between the read and the write.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ga, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentDataCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetShipmentDataCompletedEventHandler handler;
-                doGetShipmentDataCompletedEventHandler tmp = this.ga;
+                doGetShipmentDataCompletedEventHandler tmp = this.doGetShipmentDataCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentDataCompletedEventHandler newValue = ((doGetShipmentDataCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ga, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentDataCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -516,23 +516,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetShipmentDataForRelatedItemsCompletedEventHandler doGetShipmentDataForRelatedItemsCompleted {
             add {
                 doGetShipmentDataForRelatedItemsCompletedEventHandler handler;
-                doGetShipmentDataForRelatedItemsCompletedEventHandler tmp = this.gb;
+                doGetShipmentDataForRelatedItemsCompletedEventHandler tmp = this.doGetShipmentDataForRelatedItemsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentDataForRelatedItemsCompletedEventHandler newValue = ((doGetShipmentDataForRelatedItemsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Same retry rule: on a conflict, rebuild from the value that was actually
                     // stored.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gb, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentDataForRelatedItemsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetShipmentDataForRelatedItemsCompletedEventHandler handler;
-                doGetShipmentDataForRelatedItemsCompletedEventHandler tmp = this.gb;
+                doGetShipmentDataForRelatedItemsCompletedEventHandler tmp = this.doGetShipmentDataForRelatedItemsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentDataForRelatedItemsCompletedEventHandler newValue = ((doGetShipmentDataForRelatedItemsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gb, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentDataForRelatedItemsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -544,22 +544,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetShipmentPriceTypesCompletedEventHandler doGetShipmentPriceTypesCompleted {
             add {
                 doGetShipmentPriceTypesCompletedEventHandler handler;
-                doGetShipmentPriceTypesCompletedEventHandler tmp = this.gc;
+                doGetShipmentPriceTypesCompletedEventHandler tmp = this.doGetShipmentPriceTypesCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentPriceTypesCompletedEventHandler newValue = ((doGetShipmentPriceTypesCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Lock-free publication of the new handler list.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gc, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentPriceTypesCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetShipmentPriceTypesCompletedEventHandler handler;
-                doGetShipmentPriceTypesCompletedEventHandler tmp = this.gc;
+                doGetShipmentPriceTypesCompletedEventHandler tmp = this.doGetShipmentPriceTypesCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShipmentPriceTypesCompletedEventHandler newValue = ((doGetShipmentPriceTypesCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gc, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShipmentPriceTypesCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -571,23 +571,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetShopsTagsCompletedEventHandler doGetShopsTagsCompleted {
             add {
                 doGetShopsTagsCompletedEventHandler handler;
-                doGetShopsTagsCompletedEventHandler tmp = this.gd;
+                doGetShopsTagsCompletedEventHandler tmp = this.doGetShopsTagsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShopsTagsCompletedEventHandler newValue = ((doGetShopsTagsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Combine keeps the order of subscription, so handlers run in the order they
                     // were added.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gd, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShopsTagsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetShopsTagsCompletedEventHandler handler;
-                doGetShopsTagsCompletedEventHandler tmp = this.gd;
+                doGetShopsTagsCompletedEventHandler tmp = this.doGetShopsTagsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetShopsTagsCompletedEventHandler newValue = ((doGetShopsTagsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gd, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetShopsTagsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -600,22 +600,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSiteJournalCompletedEventHandler doGetSiteJournalCompleted {
             add {
                 doGetSiteJournalCompletedEventHandler handler;
-                doGetSiteJournalCompletedEventHandler tmp = this.ge;
+                doGetSiteJournalCompletedEventHandler tmp = this.doGetSiteJournalCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalCompletedEventHandler newValue = ((doGetSiteJournalCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Retry loop as above.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ge, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSiteJournalCompletedEventHandler handler;
-                doGetSiteJournalCompletedEventHandler tmp = this.ge;
+                doGetSiteJournalCompletedEventHandler tmp = this.doGetSiteJournalCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalCompletedEventHandler newValue = ((doGetSiteJournalCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.ge, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -627,22 +627,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSiteJournalDealsCompletedEventHandler doGetSiteJournalDealsCompleted {
             add {
                 doGetSiteJournalDealsCompletedEventHandler handler;
-                doGetSiteJournalDealsCompletedEventHandler tmp = this.gf;
+                doGetSiteJournalDealsCompletedEventHandler tmp = this.doGetSiteJournalDealsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalDealsCompletedEventHandler newValue = ((doGetSiteJournalDealsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The new list is visible to the raising side only after the swap succeeds.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gf, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalDealsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSiteJournalDealsCompletedEventHandler handler;
-                doGetSiteJournalDealsCompletedEventHandler tmp = this.gf;
+                doGetSiteJournalDealsCompletedEventHandler tmp = this.doGetSiteJournalDealsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalDealsCompletedEventHandler newValue = ((doGetSiteJournalDealsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gf, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalDealsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -654,22 +654,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSiteJournalDealsInfoCompletedEventHandler doGetSiteJournalDealsInfoCompleted {
             add {
                 doGetSiteJournalDealsInfoCompletedEventHandler handler;
-                doGetSiteJournalDealsInfoCompletedEventHandler tmp = this.gg;
+                doGetSiteJournalDealsInfoCompletedEventHandler tmp = this.doGetSiteJournalDealsInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalDealsInfoCompletedEventHandler newValue = ((doGetSiteJournalDealsInfoCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Same compare-and-swap as the other events.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gg, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalDealsInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSiteJournalDealsInfoCompletedEventHandler handler;
-                doGetSiteJournalDealsInfoCompletedEventHandler tmp = this.gg;
+                doGetSiteJournalDealsInfoCompletedEventHandler tmp = this.doGetSiteJournalDealsInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalDealsInfoCompletedEventHandler newValue = ((doGetSiteJournalDealsInfoCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gg, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalDealsInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -681,23 +681,23 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSiteJournalInfoCompletedEventHandler doGetSiteJournalInfoCompleted {
             add {
                 doGetSiteJournalInfoCompletedEventHandler handler;
-                doGetSiteJournalInfoCompletedEventHandler tmp = this.gh;
+                doGetSiteJournalInfoCompletedEventHandler tmp = this.doGetSiteJournalInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalInfoCompletedEventHandler newValue = ((doGetSiteJournalInfoCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // A concurrent removal is not undone by this add, because the list is rebuilt
                     // from whatever the swap found.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gh, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSiteJournalInfoCompletedEventHandler handler;
-                doGetSiteJournalInfoCompletedEventHandler tmp = this.gh;
+                doGetSiteJournalInfoCompletedEventHandler tmp = this.doGetSiteJournalInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSiteJournalInfoCompletedEventHandler newValue = ((doGetSiteJournalInfoCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gh, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSiteJournalInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -709,22 +709,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetStatesInfoCompletedEventHandler doGetStatesInfoCompleted {
             add {
                 doGetStatesInfoCompletedEventHandler handler;
-                doGetStatesInfoCompletedEventHandler tmp = this.gi;
+                doGetStatesInfoCompletedEventHandler tmp = this.doGetStatesInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetStatesInfoCompletedEventHandler newValue = ((doGetStatesInfoCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // The swap succeeds only against an unchanged snapshot.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gi, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetStatesInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetStatesInfoCompletedEventHandler handler;
-                doGetStatesInfoCompletedEventHandler tmp = this.gi;
+                doGetStatesInfoCompletedEventHandler tmp = this.doGetStatesInfoCompletedHandler;
                 do {
                     handler = tmp;
                     doGetStatesInfoCompletedEventHandler newValue = ((doGetStatesInfoCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gi, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetStatesInfoCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -736,22 +736,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetSystemTimeCompletedEventHandler doGetSystemTimeCompleted {
             add {
                 doGetSystemTimeCompletedEventHandler handler;
-                doGetSystemTimeCompletedEventHandler tmp = this.gj;
+                doGetSystemTimeCompletedEventHandler tmp = this.doGetSystemTimeCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSystemTimeCompletedEventHandler newValue = ((doGetSystemTimeCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Lock-free add. Duplicates are invoked once per subscription.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gj, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSystemTimeCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetSystemTimeCompletedEventHandler handler;
-                doGetSystemTimeCompletedEventHandler tmp = this.gj;
+                doGetSystemTimeCompletedEventHandler tmp = this.doGetSystemTimeCompletedHandler;
                 do {
                     handler = tmp;
                     doGetSystemTimeCompletedEventHandler newValue = ((doGetSystemTimeCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gj, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetSystemTimeCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -763,22 +763,22 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetTransactionsIDsCompletedEventHandler doGetTransactionsIDsCompleted {
             add {
                 doGetTransactionsIDsCompletedEventHandler handler;
-                doGetTransactionsIDsCompletedEventHandler tmp = this.gk;
+                doGetTransactionsIDsCompletedEventHandler tmp = this.doGetTransactionsIDsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetTransactionsIDsCompletedEventHandler newValue = ((doGetTransactionsIDsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Retry on conflict, as in every accessor here.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gk, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetTransactionsIDsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetTransactionsIDsCompletedEventHandler handler;
-                doGetTransactionsIDsCompletedEventHandler tmp = this.gk;
+                doGetTransactionsIDsCompletedEventHandler tmp = this.doGetTransactionsIDsCompletedHandler;
                 do {
                     handler = tmp;
                     doGetTransactionsIDsCompletedEventHandler newValue = ((doGetTransactionsIDsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gk, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetTransactionsIDsCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
@@ -790,24 +790,24 @@ namespace i_Allegro.pl.allegro.webapi {
         public event doGetUserIDCompletedEventHandler doGetUserIDCompleted {
             add {
                 doGetUserIDCompletedEventHandler handler;
-                doGetUserIDCompletedEventHandler tmp = this.gl;
+                doGetUserIDCompletedEventHandler tmp = this.doGetUserIDCompletedHandler;
                 do {
                     handler = tmp;
                     doGetUserIDCompletedEventHandler newValue = ((doGetUserIDCompletedEventHandler)(System.Delegate.Combine(handler, value)));
                     // Publishes the combined list only if no other thread changed it first.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gl, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetUserIDCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }
             remove {
                 doGetUserIDCompletedEventHandler handler;
-                doGetUserIDCompletedEventHandler tmp = this.gl;
+                doGetUserIDCompletedEventHandler tmp = this.doGetUserIDCompletedHandler;
                 do {
                     handler = tmp;
                     doGetUserIDCompletedEventHandler newValue = ((doGetUserIDCompletedEventHandler)(System.Delegate.Remove(handler, value)));
                     // Removes the last matching handler. When the list becomes empty the stored
                     // value is null.
-                    tmp = System.Threading.Interlocked.CompareExchange(ref this.gl, newValue, handler);
+                    tmp = System.Threading.Interlocked.CompareExchange(ref this.doGetUserIDCompletedHandler, newValue, handler);
                 }
                 while ((tmp != handler));
             }

@@ -101,9 +101,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetPostBuyFormsIdsOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.doGetPostBuyFormsIdsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new doGetPostBuyFormsIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetPostBuyFormsIdsCompletedHandler(this, new doGetPostBuyFormsIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -131,9 +131,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetPostBuyItemInfoOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.doGetPostBuyItemInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new doGetPostBuyItemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetPostBuyItemInfoCompletedHandler(this, new doGetPostBuyItemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsDealsOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.doGetRefundsDealsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new doGetRefundsDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetRefundsDealsCompletedHandler(this, new doGetRefundsDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -211,9 +211,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsListOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.doGetRefundsListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new doGetRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetRefundsListCompletedHandler(this, new doGetRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -241,9 +241,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRefundsReasonsOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.doGetRefundsReasonsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new doGetRefundsReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetRefundsReasonsCompletedHandler(this, new doGetRefundsReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -270,9 +270,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetRelatedItemsOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.doGetRelatedItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new doGetRelatedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetRelatedItemsCompletedHandler(this, new doGetRelatedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -308,9 +308,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormAttribsOperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.doGetSellFormAttribsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new doGetSellFormAttribsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetSellFormAttribsCompletedHandler(this, new doGetSellFormAttribsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -342,9 +342,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.doGetSellFormFieldsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new doGetSellFormFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetSellFormFieldsCompletedHandler(this, new doGetSellFormFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -378,9 +378,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsExtOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.doGetSellFormFieldsExtCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new doGetSellFormFieldsExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetSellFormFieldsExtCompletedHandler(this, new doGetSellFormFieldsExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -423,9 +423,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsExtLimitOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.doGetSellFormFieldsExtLimitCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new doGetSellFormFieldsExtLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetSellFormFieldsExtLimitCompletedHandler(this, new doGetSellFormFieldsExtLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -454,9 +454,9 @@ namespace i_Allegro.pl.allegro.webapi {
         }
         
         private void OndoGetSellFormFieldsForCategoryOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.doGetSellFormFieldsForCategoryCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new doGetSellFormFieldsForCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doGetSellFormFieldsForCategoryCompletedHandler(this, new doGetSellFormFieldsForCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
