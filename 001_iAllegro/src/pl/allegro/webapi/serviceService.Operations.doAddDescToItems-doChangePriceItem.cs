@@ -8,30 +8,6 @@ namespace i_Allegro.pl.allegro.webapi {
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event doSendRefundFormCompletedEventHandler doSendRefundFormCompleted;
-        
-        /// <remarks/>
-        public event doSetFreeDeliveryAmountCompletedEventHandler doSetFreeDeliveryAmountCompleted;
-        
-        /// <remarks/>
-        public event doSetShipmentPriceTypeCompletedEventHandler doSetShipmentPriceTypeCompleted;
-        
-        /// <remarks/>
-        public event doSetUserLicenceDateCompletedEventHandler doSetUserLicenceDateCompleted;
-        
-        /// <remarks/>
-        public event doShowItemInfoExtCompletedEventHandler doShowItemInfoExtCompleted;
-        
-        /// <remarks/>
-        public event doShowUserCompletedEventHandler doShowUserCompleted;
-        
-        /// <remarks/>
-        public event doShowUserPageCompletedEventHandler doShowUserPageCompleted;
-        
-        /// <remarks/>
-        public event doVerifyItemCompletedEventHandler doVerifyItemCompleted;
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doAddDescToItems", RequestElementName="DoAddDescToItemsRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("arrayItemsAddId")]

@@ -89,5 +89,29 @@ namespace i_Allegro.pl.allegro.webapi {
         
         /// <remarks/>
         public event doSendPostBuyFormCompletedEventHandler doSendPostBuyFormCompleted;
+        
+        /// <remarks/>
+        public event doSendRefundFormCompletedEventHandler doSendRefundFormCompleted;
+        
+        /// <remarks/>
+        public event doSetFreeDeliveryAmountCompletedEventHandler doSetFreeDeliveryAmountCompleted;
+        
+        /// <remarks/>
+        public event doSetShipmentPriceTypeCompletedEventHandler doSetShipmentPriceTypeCompleted;
+        
+        /// <remarks/>
+        public event doSetUserLicenceDateCompletedEventHandler doSetUserLicenceDateCompleted;
+        
+        /// <remarks/>
+        public event doShowItemInfoExtCompletedEventHandler doShowItemInfoExtCompleted;
+        
+        /// <remarks/>
+        public event doShowUserCompletedEventHandler doShowUserCompleted;
+        
+        /// <remarks/>
+        public event doShowUserPageCompletedEventHandler doShowUserPageCompleted;
+        
+        /// <remarks/>
+        public event doVerifyItemCompletedEventHandler doVerifyItemCompleted;
     }
 }
