@@ -60,17 +60,14 @@ namespace i_Allegro
 
         private void radAutoCompleteBox1_TextChanged(System.Object sender, System.EventArgs e)
         {
-            // The box separates tokens with ";" (char 59). If more than one is present, only the
+            // The box separates tokens with ";". If more than one is present, only the
             // last token is kept, so at most one product is chosen. For example, "A;B;" becomes
             // "B;".
-            if (this.radAutoCompleteBox1.Text.Count<char>((Func<char, bool>)(z => (int)z == 59)) > 1)
-                this.radAutoCompleteBox1.Text = this.radAutoCompleteBox1.Text.Split(new char[1]
-                {
-                    ';'
-                }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault<string>() + ";";
+            if (this.radAutoCompleteBox1.Text.Count(z => z == ';') > 1)
+                this.radAutoCompleteBox1.Text = this.radAutoCompleteBox1.Text.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault() + ";";
             // A product id is taken only when the whole text is exactly one known token followed
             // by ";". Otherwise the previously set IdTowaru stays unchanged.
-            RadTokenizedTextItem tokenizedTextItem = this.radAutoCompleteBox1.Items.SingleOrDefault<RadTokenizedTextItem>((Func<RadTokenizedTextItem, bool>)(z => (z.Text + ";") == this.radAutoCompleteBox1.Text));
+            RadTokenizedTextItem tokenizedTextItem = this.radAutoCompleteBox1.Items.SingleOrDefault(z => (z.Text + ";") == this.radAutoCompleteBox1.Text);
             if (tokenizedTextItem == null)
                 return;
             this.ctrlParametryProduktu1.IdTowaru = Convert.ToInt32(tokenizedTextItem.Value);
@@ -93,15 +90,15 @@ namespace i_Allegro
             // zero as well as negative values.
             if (string.IsNullOrEmpty(monitorowane.klucz))
             {
-                int num1 = (int)RadMessageBox.Show((IWin32Window)this, "Pole klucz nie może być puste", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(this, "Pole klucz nie może być puste", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
             else if (monitorowane.c_procent && ((Convert.ToDouble(forTechCenaMonitor.filterValueRange.rangeValueMax.Replace(".", ",")) < 0.0 || Convert.ToDouble(forTechCenaMonitor.filterValueRange.rangeValueMin.Replace(".", ",")) < 0.0)))
             {
-                int num2 = (int)RadMessageBox.Show((IWin32Window)this, "Procent nie może być mniejszy od zera", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(this, "Procent nie może być mniejszy od zera", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
             else if (monitorowane.c_wartosc <= 0M || (Convert.ToDouble(forTechCenaMonitor.filterValueRange.rangeValueMax.Replace(".", ",")) < 0.0 || Convert.ToDouble(forTechCenaMonitor.filterValueRange.rangeValueMin.Replace(".", ",")) < 0.0))
             {
-                int num3 = (int)RadMessageBox.Show((IWin32Window)this, "Cena nie może być mniejsza od zera", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(this, "Cena nie może być mniejsza od zera", "Błąd", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
             else
             {
@@ -116,7 +113,7 @@ namespace i_Allegro
                     {
                         // The old row is deleted and submitted before the insert. If the insert
                         // then fails, the transaction is not committed and the row stays.
-                        dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.DeleteAllOnSubmit<__i_sys_Allegro_TowaryMonitorowane>(((IQueryable<__i_sys_Allegro_TowaryMonitorowane>)dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes).Where<__i_sys_Allegro_TowaryMonitorowane>((System.Linq.Expressions.Expression<Func<__i_sys_Allegro_TowaryMonitorowane, bool>>)(z => z.id_monitorowania == monitorowane.id_monitorowania)));
+                        dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.DeleteAllOnSubmit(dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.Where(z => z.id_monitorowania == monitorowane.id_monitorowania));
                         dataBdDataContext.SubmitChanges();
                     }
                     dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.InsertOnSubmit(monitorowane);
@@ -139,18 +136,18 @@ namespace i_Allegro
                 using (DataBDDataContext dataBdDataContext = new DataBDDataContext(this.sConStr))
                 {
                     // If no row matches, the form is left as it is.
-                    __i_sys_Allegro_TowaryMonitorowane monitorowane = ((IQueryable<__i_sys_Allegro_TowaryMonitorowane>)dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes).SingleOrDefault<__i_sys_Allegro_TowaryMonitorowane>((System.Linq.Expressions.Expression<Func<__i_sys_Allegro_TowaryMonitorowane, bool>>)(z => z.id_monitorowania == id_monit));
+                    __i_sys_Allegro_TowaryMonitorowane monitorowane = dataBdDataContext.__i_sys_Allegro_TowaryMonitorowanes.SingleOrDefault(z => z.id_monitorowania == id_monit);
                     if (monitorowane != null)
                     {
                         using (DataBDDataContext dataBdDataContext1 = new DataBDDataContext(this.sConStr))
-                            this.radAutoCompleteBox1.Text = ((IQueryable<__i_sys_TowaryAutoComplet>)dataBdDataContext1.__i_sys_TowaryAutoComplets).SingleOrDefault<__i_sys_TowaryAutoComplet>((System.Linq.Expressions.Expression<Func<__i_sys_TowaryAutoComplet, bool>>)(z => z.id == monitorowane.tw_Id)).tekst;
+                            this.radAutoCompleteBox1.Text = dataBdDataContext1.__i_sys_TowaryAutoComplets.SingleOrDefault(z => z.id == monitorowane.tw_Id).tekst;
                         this.ctrlParametryProduktu1.Filtry = monitorowane;
                     }
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)RadMessageBox.Show((IWin32Window)this, string.Format("Błąd:{0}\nŚlad:{1}", (object)ex.Message, (object)ex.StackTrace), "ParamatryMonitorowania->Zasil()", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(this, string.Format("Błąd:{0}\nŚlad:{1}", ex.Message, ex.StackTrace), "ParamatryMonitorowania->Zasil()", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
 
