@@ -181,7 +181,7 @@ namespace i_Allegro
             {
                 // The loop below reads AllegroApi.LastFiltersResult, so this one-item search has
                 // to run first to fill it.
-                var aa = AllegroApi.doSerch(new[] { new AllFiltrVal("search", "1") }, 0, 1);
+                AllegroApi.doSerch(new[] { new AllFiltrVal("search", "1") }, 0, 1);
 
                 // Entries of type "userId" survive the refresh; every other filter dictionary and
                 // all categories are rebuilt.
@@ -194,14 +194,14 @@ namespace i_Allegro
                 foreach (var item in new[] { "state", "distance", "offerType", "condition", "startingTime", "endingTime", })
                 {
                     // Single throws if the marketplace returns this filter id twice or not at all.
-                    var iids = AllegroApi.LastFiltersResult.Single(z => z.filterId == item).filterValues;
-                    var xxx = iids.Select(z => new __i_sys_Allegro_Slowniki
+                    var wartosci = AllegroApi.LastFiltersResult.Single(z => z.filterId == item).filterValues;
+                    var slowniki = wartosci.Select(z => new __i_sys_Allegro_Slowniki
                                                    {
                                                        filtr_type = item,
                                                        id_allegro = z.filterValueId,
                                                        val_allegro = z.filterValueName
                                                    });
-                    cn.__i_sys_Allegro_Slownikis.InsertAllOnSubmit(xxx);
+                    cn.__i_sys_Allegro_Slownikis.InsertAllOnSubmit(slowniki);
                 }
 
                 var kat = AllegroApi.getCategoryTree().Select(z => new __i_sys_Allegro_Slownik_Ketegorii()
@@ -219,11 +219,11 @@ namespace i_Allegro
         }
         private class Porownywacz<T> : IEqualityComparer<T>
         {
-            private readonly Func<T, object> f1;
+            private readonly Func<T, object> extraktor;
 
             public Porownywacz(Func<T, object> extraktor)
             {
-                f1 = extraktor;
+                this.extraktor = extraktor;
             }
 
             #region IEqualityComparer<T> Members
@@ -231,7 +231,7 @@ namespace i_Allegro
             public bool Equals(T x, T y)
             {
                 // The extracted key must not be null for x, or Equals throws.
-                return f1(x).Equals(f1(y));
+                return extraktor(x).Equals(extraktor(y));
             }
 
             public int GetHashCode(T obj)
