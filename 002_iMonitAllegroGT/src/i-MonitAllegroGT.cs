@@ -458,7 +458,7 @@ namespace i_MonitAllegroGT
                 using (SqlConnection Polaczenie = new SqlConnection(DlaInsERT.Pomocne.Deszyfruj(Properties.Settings.Default.StringPolaczenia)))
                 {
                     Polaczenie.Open();
-                    using (SqlCommand polecnei = new SqlCommand())
+                    using (SqlCommand polecenie = new SqlCommand())
                     {
                         //kontrola czy znajduje się tabela    
                         string sql = "IF  NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[__i-sys_Allegro_TowaryMonitorowane]') AND type in (N'U'))";
@@ -890,7 +890,6 @@ namespace i_MonitAllegroGT
 
         private void Parametry_Load(object sender, EventArgs e)
         {
-            bool ssss = isConn;
         }
 
         private void radButton1_Click(object sender, EventArgs e)
