@@ -10,10 +10,10 @@ bash build.sh
 url=$(bash stubs/AllegroWebApi/start.sh 18099 | tail -1)
 sql="127.0.0.1,$(bash stubs/SqlServer/start.sh 14330 | tail -1)"
 echo "SQL Server stand-in: $sql (login sa, password Subiekt.123)"
-sed -i -E "/i_Allegro_pl_allegro_webapi_serviceService/{n;s#<value>[^<]*</value>#<value>$url</value>#}" 002_iMonitAllegroGT/bin/Release/net48/i-MonitAllegroGT.exe.config
+sed -i -E "/i_Allegro_pl_allegro_webapi_serviceService/{n;s#<value>[^<]*</value>#<value>$url</value>#}" i-MonitAllegroGT/bin/Release/net48/i-MonitAllegroGT.exe.config
 
 export LANG=pl_PL.UTF-8
 x=""
 [ -n "${DISPLAY:-}" ] || x="xvfb-run -a"
-cd 002_iMonitAllegroGT/bin/Release/net48
+cd i-MonitAllegroGT/bin/Release/net48
 exec $x mono i-MonitAllegroGT.exe
