@@ -667,8 +667,8 @@ namespace i_MonitAllegroGT
         {
             if (_isConnected == true)
             {
-                Parametry listaOp = new Parametry(_isConnected);
-                listaOp.ShowDialog();
+                Parametry parametry = new Parametry(_isConnected);
+                parametry.ShowDialog();
             }
             else
             {
